@@ -3,13 +3,7 @@ namespace GV55
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using GV200MT.Common;
-    using GV200MT.Common.Constants;
-    using GV200MT.Common.MessageBox;
-    using GV200MT.Common.Util;
     using GV200MT.Component;
-    using GV200MT.Contract.Forms;
-    using GV200MT.Forms;
     using System.Collections.Generic;
 
     public partial class MainForm : System.Windows.Forms.Form, System.IDisposable

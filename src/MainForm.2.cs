@@ -422,7 +422,7 @@ namespace GV55
             TSB_WarningCount.Visible = false;
         }
 
-        private void InitOpenComPort()
+        internal void InitOpenComPort()
         {
             // Connecting first queues the identity and version read, then refreshes the command
             // preview of every tab. The selected tab is refreshed last so its box shows current

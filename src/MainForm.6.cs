@@ -7,10 +7,7 @@ using System.Windows.Forms;
 using System.Management;
 using Torvanor_GV300_Manage_Tool_CSharp.Properties;
 using GV55;
-using GV55.Entities;
 using System.Net.Sockets;
-using GV55.Util;
-using GV55.lang;
 namespace GV55{
     public partial class MainForm : Form{
         #region save all configuration

@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GV55.Tests
+{
+    /// <summary>
+    /// Drives the program's forms from a test: private members by name, a message pump, and the
+    /// dialogs the program opens (the connection dialog is answered, message boxes are recorded and
+    /// closed).
+    /// </summary>
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object obj, string name)
+        {
+            return (T)obj.GetType().GetField(name, Any).GetValue(obj);
+        }
+
+        public static object Call(object obj, string name, params object[] args)
+        {
+            foreach (MethodInfo m in obj.GetType().GetMethods(Any))
+                if (m.Name == name && m.GetParameters().Length == args.Length)
+                    return m.Invoke(obj, args);
+            throw new MissingMethodException(name);
+        }
+
+        public static void Raise(Control ctl, string onEvent, EventArgs e)
+        {
+            ctl.GetType().GetMethod(onEvent, Any, null, new Type[] { e.GetType() }, null).Invoke(ctl, new object[] { e });
+        }
+
+        public static bool PumpUntil(Func<bool> done, int timeoutMs = 10000)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (sw.ElapsedMilliseconds > timeoutMs)
+                    return false;
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+            return true;
+        }
+
+        public static readonly List<string> Messages = new List<string>();
+        public static string PortForConnectionDialog;  // null: Cancel
+
+        static Ui()
+        {
+            Application.Idle += delegate { AnswerDialogs(); };
+        }
+
+        static void AnswerDialogs()
+        {
+            foreach (Form form in new List<Form>(OpenForms()))
+            {
+                if (form is GVMessageBox && form.Visible)
+                {
+                    Messages.Add(Get<Label>(form, "LB_Content").Text);
+                    form.Close();
+                }
+                else if (form is ConnectionSetting && form.Visible)
+                {
+                    if (PortForConnectionDialog == null)
+                    {
+                        form.DialogResult = DialogResult.Cancel;
+                        continue;
+                    }
+                    Get<ComboBox>(form, "CB_Port").Text = PortForConnectionDialog;
+                    Get<Button>(form, "BTN_OK").PerformClick();
+                }
+            }
+        }
+
+        static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form f in Application.OpenForms)
+                yield return f;
+        }
+
+        // The program as the user starts it: the window loads and answers the connection dialog.
+        public static MainForm StartMainForm(string port)
+        {
+            PortForConnectionDialog = port;
+            Messages.Clear();
+            Program.bAutoShowConnectionSetting = true;
+            MainForm form = new MainForm();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+    }
+
+    /// <summary>
+    /// The device stand-in (stubs/tracker.py) on its own pseudo-terminal.
+    /// </summary>
+    sealed class Tracker : IDisposable
+    {
+        readonly Process m_process;
+        public readonly string Port = Path.Combine(Path.GetTempPath(), "ttyTest" + Guid.NewGuid().ToString("N").Substring(0, 8));
+
+        public Tracker()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "stubs", "tracker.py")))
+                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            m_process = Process.Start(new ProcessStartInfo("python3", string.Format("\"{0}\" --link {1}", Path.Combine(dir, "stubs", "tracker.py"), Port)) { UseShellExecute = false, RedirectStandardOutput = true });
+            m_process.StandardOutput.ReadLine();
+        }
+
+        // Stops or resumes answering, as a device that hangs.
+        public void Pause(bool bPause)
+        {
+            Process.Start("kill", (bPause ? "-STOP " : "-CONT ") + m_process.Id).WaitForExit();
+        }
+
+        public void Dispose()
+        {
+            Pause(false);
+            m_process.Kill();
+            m_process.WaitForExit();
+            File.Delete(Port);
+        }
+    }
+}
