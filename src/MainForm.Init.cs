@@ -128,22 +128,65 @@ namespace GV55
 
         /// <summary>
         /// Builds the write command of the page named by param from its controls, keeps it in
-        /// dicCommandList and shows it when the page is shown. reserved is null or
+        /// dicCommandList and shows it while the page is shown. reserved is null or
         /// { sender, EventArgs } of the input that changed.
         /// </summary>
         private void UpdateCommandBoxInner(object param, object reserved, object nouse)
         {
             string strCmd = (string)param;
             string strFields = null;
+            string strCommand = null;
             switch (strCmd)
             {
+                case "GTBSI": strFields = FieldsGTBSI(reserved); break;
+                case "GTSRI": strFields = FieldsGTSRI(reserved); break;
+                case "GTQSS": strFields = FieldsGTQSS(reserved); break;
+                case "GTCFG": strFields = FieldsGTCFG(reserved); break;
+                case "GTPIN": strFields = FieldsGTPIN(reserved); break;
+                case "GTTMA": strFields = FieldsGTTMA(reserved); break;
+                case "GTDOG": strFields = FieldsGTDOG(reserved); break;
+                case "GTFRI": strFields = FieldsGTFRI(reserved); break;
+                case "GTOWH": strFields = FieldsGTOWH(reserved); break;
+                case "GTTOW": strFields = FieldsGTTOW(reserved); break;
+                case "GTSPD": strFields = FieldsGTSPD(reserved); break;
+                case "GTSOS": strFields = FieldsGTSOS(reserved); break;
+                case "GTEPS": strFields = FieldsGTEPS(reserved); break;
+                case "GTDIS": strFields = FieldsGTDIS(reserved); break;
+                case "GTHMC": strFields = FieldsGTHMC(reserved); break;
+                case "GTHBM": strFields = FieldsGTHBM(reserved); break;
+                case "GTIDL": strFields = FieldsGTIDL(reserved); break;
+                case "GTJDC": strFields = FieldsGTJDC(reserved); break;
+                case "GTWLT": strFields = FieldsGTWLT(reserved); break;
+                case "GTHRM": strFields = FieldsGTHRM(reserved); break;
+                case "GTGPJ": strFields = FieldsGTGPJ(reserved); break;
+                case "GTOUT": strFields = FieldsGTOUT(reserved); break;
+                case "GTRTO": strFields = FieldsGTRTO(reserved); break;
+                case "GTCRA": strFields = FieldsGTCRA(reserved); break;
+                case "GTPDS": strFields = FieldsGTPDS(reserved); break;
+                case "GTBZA": strFields = FieldsGTBZA(reserved); break;
+                case "GTSPA": strFields = FieldsGTSPA(reserved); break;
+                case "GTSSR": strFields = FieldsGTSSR(reserved); break;
+                case "GTRMD": strFields = FieldsGTRMD(reserved); break;
+                case "GTACJ": strFields = FieldsGTACJ(reserved); break;
+                case "GTIOB": strCommand = ItemGTIOB(reserved); break;
+                case "GTGEO": strCommand = ItemGTGEO(reserved); break;
+                case "GTFFC": strCommand = ItemGTFFC(reserved); break;
+                case "GTCMD": strCommand = ItemGTCMD(reserved); break;
+                case "GTUDF": strCommand = ItemGTUDF(reserved); break;
                 default:
                     return;
             }
+            if (strCommand == null)
+            {
+                strCommand = string.Format("AT+{0}={1},{2},FFFF$", strCmd, Program.strPassword, strFields);
+                dicCommandList[strCmd] = strCommand;
+            }
+            if (TC_MainLayout.SelectedTab != null && TC_MainLayout.SelectedTab.Text == strCmd)
+                TB_Command.Text = strCommand;
         }
 
         /// <summary>
-        /// Applies the fields of a "+XXX:" reply of the device: bodys are the fields after the colon.
+        /// Applies a "+XXX:" reply of the device: bodys are the fields after the colon.
         /// </summary>
         private void UpdateReadDataInner(object param, object bodys, object nouse)
         {
@@ -155,8 +198,95 @@ namespace GV55
                     Program.Device_IMEI = strFields[0].Trim('"');
                     UpdateCurrentStatusInner("", "", "");
                     break;
+                case "GTBSI": ReadGTBSI(strFields); break;
+                case "GTSRI": ReadGTSRI(strFields); break;
+                case "GTQSS": ReadGTQSS(strFields); break;
+                case "GTCFG": ReadGTCFG(strFields); break;
+                case "GTPIN": ReadGTPIN(strFields); break;
+                case "GTTMA": ReadGTTMA(strFields); break;
+                case "GTDOG": ReadGTDOG(strFields); break;
+                case "GTFRI": ReadGTFRI(strFields); break;
+                case "GTOWH": ReadGTOWH(strFields); break;
+                case "GTTOW": ReadGTTOW(strFields); break;
+                case "GTSPD": ReadGTSPD(strFields); break;
+                case "GTSOS": ReadGTSOS(strFields); break;
+                case "GTEPS": ReadGTEPS(strFields); break;
+                case "GTDIS": ReadGTDIS(strFields); break;
+                case "GTHMC": ReadGTHMC(strFields); break;
+                case "GTHBM": ReadGTHBM(strFields); break;
+                case "GTIDL": ReadGTIDL(strFields); break;
+                case "GTJDC": ReadGTJDC(strFields); break;
+                case "GTWLT": ReadGTWLT(strFields); break;
+                case "GTHRM": ReadGTHRM(strFields); break;
+                case "GTGPJ": ReadGTGPJ(strFields); break;
+                case "GTOUT": ReadGTOUT(strFields); break;
+                case "GTRTO": ReadGTRTO(strFields); break;
+                case "GTCRA": ReadGTCRA(strFields); break;
+                case "GTPDS": ReadGTPDS(strFields); break;
+                case "GTBZA": ReadGTBZA(strFields); break;
+                case "GTSPA": ReadGTSPA(strFields); break;
+                case "GTSSR": ReadGTSSR(strFields); break;
+                case "GTRMD": ReadGTRMD(strFields); break;
+                case "GTACJ": ReadGTACJ(strFields); break;
+                case "GTIOB": ReadGTIOB(strFields); break;
+                case "GTGEO": ReadGTGEO(strFields); break;
+                case "GTFFC": ReadGTFFC(strFields); break;
+                case "GTCMD": ReadGTCMD(strFields); break;
+                case "GTUDF": ReadGTUDF(strFields); break;
             }
         }
+
+        #region Field encodings shared by the pages
+        // A CheckedListBox's mask as uppercase hex, item i = bit i. During its ItemCheck the list
+        // still holds the old state; the new state of the changing item is in reserved.
+        static string Mask(CheckedListBox clb, object reserved)
+        {
+            object[] args = reserved as object[];
+            ItemCheckEventArgs change = args != null && args[0] == clb ? args[1] as ItemCheckEventArgs : null;
+            long mask = 0;
+            for (int i = 0; i < clb.Items.Count; i++)
+            {
+                bool bChecked = change != null && change.Index == i ? change.NewValue == CheckState.Checked : clb.GetItemChecked(i);
+                if (bChecked)
+                    mask |= 1L << i;
+            }
+            return mask.ToString("X");
+        }
+
+        static void SetMask(CheckedListBox clb, string hex)
+        {
+            long mask = hex == "" ? 0 : Convert.ToInt64(hex, 16);
+            for (int i = 0; i < clb.Items.Count; i++)
+                clb.SetItemChecked(i, (mask & (1L << i)) != 0);
+        }
+
+        static string Flag(CheckBox cb)
+        {
+            return cb.Checked ? "1" : "0";
+        }
+
+        static void SetFlag(CheckBox cb, string field)
+        {
+            cb.Checked = field == "1";
+        }
+
+        static string Number(NumericUpDown nud)
+        {
+            return nud.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        static void SetNumber(NumericUpDown nud, string field)
+        {
+            if (field != "")
+                nud.Value = decimal.Parse(field, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        static void SetIndex(ComboBox cb, string field)
+        {
+            if (field != "")
+                cb.SelectedIndex = int.Parse(field);
+        }
+        #endregion
 
         internal void ShowQuickStartPage()
         {
