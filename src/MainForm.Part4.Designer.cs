@@ -467,9 +467,9 @@ namespace GV55
             // label361
             // 
             this.label361.AutoSize = true;
-            this.label361.Location = new System.Drawing.Point(261, 67);
+            this.label361.Location = new System.Drawing.Point(278, 67);
             this.label361.Name = "label361";
-            this.label361.Size = new System.Drawing.Size(21, 15);
+            this.label361.Size = new System.Drawing.Size(20, 15);
             this.label361.TabIndex = 7;
             this.label361.Text = "min";
             // 
@@ -480,7 +480,7 @@ namespace GV55
             this.CB_ProtocolFormat_GB_GTQSS_OtherSetting.Items.AddRange(new object[] {
             "ASCII",
             "HEX"});
-            this.CB_ProtocolFormat_GB_GTQSS_OtherSetting.Location = new System.Drawing.Point(153, 117);
+            this.CB_ProtocolFormat_GB_GTQSS_OtherSetting.Location = new System.Drawing.Point(170, 117);
             this.CB_ProtocolFormat_GB_GTQSS_OtherSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CB_ProtocolFormat_GB_GTQSS_OtherSetting.Name = "CB_ProtocolFormat_GB_GTQSS_OtherSetting";
             this.CB_ProtocolFormat_GB_GTQSS_OtherSetting.Size = new System.Drawing.Size(181, 23);
@@ -488,7 +488,7 @@ namespace GV55
             // 
             // NUD_HeartbeatInterval_GB_GTQSS_OtherSetting
             // 
-            this.NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Location = new System.Drawing.Point(153, 63);
+            this.NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Location = new System.Drawing.Point(170, 63);
             this.NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Maximum = new decimal(new int[] {
             360,
@@ -507,7 +507,7 @@ namespace GV55
             "Disable buffering",
             "Enable buffering (low priority)",
             "Enable buffering (high priority)"});
-            this.CB_BufferMode_GB_GTQSS_OtherSetting.Location = new System.Drawing.Point(153, 33);
+            this.CB_BufferMode_GB_GTQSS_OtherSetting.Location = new System.Drawing.Point(170, 33);
             this.CB_BufferMode_GB_GTQSS_OtherSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CB_BufferMode_GB_GTQSS_OtherSetting.Name = "CB_BufferMode_GB_GTQSS_OtherSetting";
             this.CB_BufferMode_GB_GTQSS_OtherSetting.Size = new System.Drawing.Size(265, 23);
@@ -518,7 +518,7 @@ namespace GV55
             this.label8.AutoSize = true;
             this.label8.Location = new System.Drawing.Point(17, 67);
             this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(130, 15);
+            this.label8.Size = new System.Drawing.Size(122, 15);
             this.label8.TabIndex = 5;
             this.label8.Text = "Heartbeat Interval:";
             // 
@@ -527,7 +527,7 @@ namespace GV55
             this.label9.AutoSize = true;
             this.label9.Location = new System.Drawing.Point(17, 38);
             this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(82, 15);
+            this.label9.Size = new System.Drawing.Size(77, 15);
             this.label9.TabIndex = 6;
             this.label9.Text = "Buffer Mode:";
             // 
@@ -536,7 +536,7 @@ namespace GV55
             this.label319.AutoSize = true;
             this.label319.Location = new System.Drawing.Point(17, 121);
             this.label319.Name = "label319";
-            this.label319.Size = new System.Drawing.Size(109, 15);
+            this.label319.Size = new System.Drawing.Size(103, 15);
             this.label319.TabIndex = 8;
             this.label319.Text = "Protocol Format:";
             // 
@@ -576,14 +576,14 @@ namespace GV55
             // 
             // IPC_BackupServerIP_GB_GTQSS_BackendServerSetting
             // 
-            this.IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Location = new System.Drawing.Point(153, 90);
+            this.IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Location = new System.Drawing.Point(170, 90);
             this.IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Name = "IPC_BackupServerIP_GB_GTQSS_BackendServerSetting";
             this.IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Size = new System.Drawing.Size(136, 21);
             this.IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.TabIndex = 3;
             // 
             // NUD_MainServerPort_GB_GTQSS_BackendServerSetting
             // 
-            this.NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Location = new System.Drawing.Point(153, 63);
+            this.NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Location = new System.Drawing.Point(170, 63);
             this.NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Maximum = new decimal(new int[] {
             65535,
@@ -596,7 +596,7 @@ namespace GV55
             // 
             // TB_SMSGateway_GB_GTQSS_OtherSetting
             // 
-            this.TB_SMSGateway_GB_GTQSS_OtherSetting.Location = new System.Drawing.Point(153, 144);
+            this.TB_SMSGateway_GB_GTQSS_OtherSetting.Location = new System.Drawing.Point(170, 144);
             this.TB_SMSGateway_GB_GTQSS_OtherSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.TB_SMSGateway_GB_GTQSS_OtherSetting.MaxLength = 20;
             this.TB_SMSGateway_GB_GTQSS_OtherSetting.Name = "TB_SMSGateway_GB_GTQSS_OtherSetting";
@@ -605,7 +605,7 @@ namespace GV55
             // 
             // NUD_BackupServerPort_GB_GTQSS_BackendServerSetting
             // 
-            this.NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Location = new System.Drawing.Point(153, 117);
+            this.NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Location = new System.Drawing.Point(170, 117);
             this.NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Maximum = new decimal(new int[] {
             65535,
@@ -621,7 +621,7 @@ namespace GV55
             this.label12.AutoSize = true;
             this.label12.Location = new System.Drawing.Point(17, 148);
             this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(82, 15);
+            this.label12.Size = new System.Drawing.Size(77, 15);
             this.label12.TabIndex = 10;
             this.label12.Text = "SMS Gateway:";
             // 
@@ -630,13 +630,13 @@ namespace GV55
             this.label7.AutoSize = true;
             this.label7.Location = new System.Drawing.Point(17, 121);
             this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(130, 15);
+            this.label7.Size = new System.Drawing.Size(122, 15);
             this.label7.TabIndex = 9;
             this.label7.Text = "Backup Server Port:";
             // 
             // TB_MainServerIP_GB_GTQSS_BackendServerSetting
             // 
-            this.TB_MainServerIP_GB_GTQSS_BackendServerSetting.Location = new System.Drawing.Point(153, 36);
+            this.TB_MainServerIP_GB_GTQSS_BackendServerSetting.Location = new System.Drawing.Point(170, 36);
             this.TB_MainServerIP_GB_GTQSS_BackendServerSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.TB_MainServerIP_GB_GTQSS_BackendServerSetting.MaxLength = 60;
             this.TB_MainServerIP_GB_GTQSS_BackendServerSetting.Name = "TB_MainServerIP_GB_GTQSS_BackendServerSetting";
@@ -648,7 +648,7 @@ namespace GV55
             this.label4.AutoSize = true;
             this.label4.Location = new System.Drawing.Point(17, 40);
             this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(150, 15);
+            this.label4.Size = new System.Drawing.Size(141, 15);
             this.label4.TabIndex = 6;
             this.label4.Text = "Main Server IP/Domain:";
             // 
@@ -657,7 +657,7 @@ namespace GV55
             this.label5.AutoSize = true;
             this.label5.Location = new System.Drawing.Point(17, 67);
             this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(116, 15);
+            this.label5.Size = new System.Drawing.Size(109, 15);
             this.label5.TabIndex = 7;
             this.label5.Text = "Main Server Port:";
             // 
@@ -666,7 +666,7 @@ namespace GV55
             this.label6.AutoSize = true;
             this.label6.Location = new System.Drawing.Point(17, 94);
             this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(116, 15);
+            this.label6.Size = new System.Drawing.Size(109, 15);
             this.label6.TabIndex = 8;
             this.label6.Text = "Backup Server IP:";
             // 
@@ -893,9 +893,9 @@ namespace GV55
             // label360
             // 
             this.label360.AutoSize = true;
-            this.label360.Location = new System.Drawing.Point(261, 67);
+            this.label360.Location = new System.Drawing.Point(278, 67);
             this.label360.Name = "label360";
-            this.label360.Size = new System.Drawing.Size(21, 15);
+            this.label360.Size = new System.Drawing.Size(20, 15);
             this.label360.TabIndex = 7;
             this.label360.Text = "min";
             // 
@@ -906,7 +906,7 @@ namespace GV55
             this.CB_ProtocolFormat_GB_GTSRI_OtherSetting.Items.AddRange(new object[] {
             "ASCII",
             "HEX"});
-            this.CB_ProtocolFormat_GB_GTSRI_OtherSetting.Location = new System.Drawing.Point(153, 117);
+            this.CB_ProtocolFormat_GB_GTSRI_OtherSetting.Location = new System.Drawing.Point(170, 117);
             this.CB_ProtocolFormat_GB_GTSRI_OtherSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CB_ProtocolFormat_GB_GTSRI_OtherSetting.Name = "CB_ProtocolFormat_GB_GTSRI_OtherSetting";
             this.CB_ProtocolFormat_GB_GTSRI_OtherSetting.Size = new System.Drawing.Size(181, 23);
@@ -914,7 +914,7 @@ namespace GV55
             // 
             // NUD_HeartbeatInterval_GB_GTSRI_OtherSetting
             // 
-            this.NUD_HeartbeatInterval_GB_GTSRI_OtherSetting.Location = new System.Drawing.Point(153, 63);
+            this.NUD_HeartbeatInterval_GB_GTSRI_OtherSetting.Location = new System.Drawing.Point(170, 63);
             this.NUD_HeartbeatInterval_GB_GTSRI_OtherSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.NUD_HeartbeatInterval_GB_GTSRI_OtherSetting.Maximum = new decimal(new int[] {
             360,
@@ -933,7 +933,7 @@ namespace GV55
             "Disable buffering",
             "Enable buffering (low priority)",
             "Enable buffering (high priority)"});
-            this.CB_BufferMode_GB_GTSRI_OtherSetting.Location = new System.Drawing.Point(153, 33);
+            this.CB_BufferMode_GB_GTSRI_OtherSetting.Location = new System.Drawing.Point(170, 33);
             this.CB_BufferMode_GB_GTSRI_OtherSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CB_BufferMode_GB_GTSRI_OtherSetting.Name = "CB_BufferMode_GB_GTSRI_OtherSetting";
             this.CB_BufferMode_GB_GTSRI_OtherSetting.Size = new System.Drawing.Size(265, 23);
@@ -944,7 +944,7 @@ namespace GV55
             this.label14.AutoSize = true;
             this.label14.Location = new System.Drawing.Point(17, 67);
             this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(130, 15);
+            this.label14.Size = new System.Drawing.Size(122, 15);
             this.label14.TabIndex = 5;
             this.label14.Text = "Heartbeat Interval:";
             // 
@@ -953,7 +953,7 @@ namespace GV55
             this.label15.AutoSize = true;
             this.label15.Location = new System.Drawing.Point(17, 38);
             this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(82, 15);
+            this.label15.Size = new System.Drawing.Size(77, 15);
             this.label15.TabIndex = 6;
             this.label15.Text = "Buffer Mode:";
             // 
@@ -962,7 +962,7 @@ namespace GV55
             this.label320.AutoSize = true;
             this.label320.Location = new System.Drawing.Point(17, 121);
             this.label320.Name = "label320";
-            this.label320.Size = new System.Drawing.Size(109, 15);
+            this.label320.Size = new System.Drawing.Size(103, 15);
             this.label320.TabIndex = 8;
             this.label320.Text = "Protocol Format:";
             // 
@@ -1004,7 +1004,7 @@ namespace GV55
             // 
             // IPC_BackupServerIP_GB_GTSRI_BackendServerSetting
             // 
-            this.IPC_BackupServerIP_GB_GTSRI_BackendServerSetting.Location = new System.Drawing.Point(153, 90);
+            this.IPC_BackupServerIP_GB_GTSRI_BackendServerSetting.Location = new System.Drawing.Point(170, 90);
             this.IPC_BackupServerIP_GB_GTSRI_BackendServerSetting.Name = "IPC_BackupServerIP_GB_GTSRI_BackendServerSetting";
             this.IPC_BackupServerIP_GB_GTSRI_BackendServerSetting.Size = new System.Drawing.Size(136, 21);
             this.IPC_BackupServerIP_GB_GTSRI_BackendServerSetting.TabIndex = 3;
@@ -1014,14 +1014,14 @@ namespace GV55
             this.label396.AutoSize = true;
             this.label396.Location = new System.Drawing.Point(17, 173);
             this.label396.Name = "label396";
-            this.label396.Size = new System.Drawing.Size(55, 15);
+            this.label396.Size = new System.Drawing.Size(52, 15);
             this.label396.TabIndex = 12;
             this.label396.Text = "SMS ACK:";
             // 
             // CB_SMSACKEnable_GB_GTSRI_BackendServerSetting
             // 
             this.CB_SMSACKEnable_GB_GTSRI_BackendServerSetting.AutoSize = true;
-            this.CB_SMSACKEnable_GB_GTSRI_BackendServerSetting.Location = new System.Drawing.Point(153, 171);
+            this.CB_SMSACKEnable_GB_GTSRI_BackendServerSetting.Location = new System.Drawing.Point(170, 171);
             this.CB_SMSACKEnable_GB_GTSRI_BackendServerSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.CB_SMSACKEnable_GB_GTSRI_BackendServerSetting.Name = "CB_SMSACKEnable_GB_GTSRI_BackendServerSetting";
             this.CB_SMSACKEnable_GB_GTSRI_BackendServerSetting.Size = new System.Drawing.Size(60, 19);
@@ -1031,7 +1031,7 @@ namespace GV55
             // 
             // NUD_MainServerPort_GB_GTSRI_BackendServerSetting
             // 
-            this.NUD_MainServerPort_GB_GTSRI_BackendServerSetting.Location = new System.Drawing.Point(153, 63);
+            this.NUD_MainServerPort_GB_GTSRI_BackendServerSetting.Location = new System.Drawing.Point(170, 63);
             this.NUD_MainServerPort_GB_GTSRI_BackendServerSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.NUD_MainServerPort_GB_GTSRI_BackendServerSetting.Maximum = new decimal(new int[] {
             65535,
@@ -1044,7 +1044,7 @@ namespace GV55
             // 
             // TB_SMSGateway_GB_GTSRI_OtherSetting
             // 
-            this.TB_SMSGateway_GB_GTSRI_OtherSetting.Location = new System.Drawing.Point(153, 144);
+            this.TB_SMSGateway_GB_GTSRI_OtherSetting.Location = new System.Drawing.Point(170, 144);
             this.TB_SMSGateway_GB_GTSRI_OtherSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.TB_SMSGateway_GB_GTSRI_OtherSetting.MaxLength = 20;
             this.TB_SMSGateway_GB_GTSRI_OtherSetting.Name = "TB_SMSGateway_GB_GTSRI_OtherSetting";
@@ -1053,7 +1053,7 @@ namespace GV55
             // 
             // NUD_BackupServerPort_GB_GTSRI_BackendServerSetting
             // 
-            this.NUD_BackupServerPort_GB_GTSRI_BackendServerSetting.Location = new System.Drawing.Point(153, 117);
+            this.NUD_BackupServerPort_GB_GTSRI_BackendServerSetting.Location = new System.Drawing.Point(170, 117);
             this.NUD_BackupServerPort_GB_GTSRI_BackendServerSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.NUD_BackupServerPort_GB_GTSRI_BackendServerSetting.Maximum = new decimal(new int[] {
             65535,
@@ -1069,7 +1069,7 @@ namespace GV55
             this.label13.AutoSize = true;
             this.label13.Location = new System.Drawing.Point(17, 148);
             this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(82, 15);
+            this.label13.Size = new System.Drawing.Size(77, 15);
             this.label13.TabIndex = 11;
             this.label13.Text = "SMS Gateway:";
             // 
@@ -1078,13 +1078,13 @@ namespace GV55
             this.label18.AutoSize = true;
             this.label18.Location = new System.Drawing.Point(17, 121);
             this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(130, 15);
+            this.label18.Size = new System.Drawing.Size(122, 15);
             this.label18.TabIndex = 10;
             this.label18.Text = "Backup Server Port:";
             // 
             // TB_MainServerIP_GB_GTSRI_BackendServerSetting
             // 
-            this.TB_MainServerIP_GB_GTSRI_BackendServerSetting.Location = new System.Drawing.Point(153, 36);
+            this.TB_MainServerIP_GB_GTSRI_BackendServerSetting.Location = new System.Drawing.Point(170, 36);
             this.TB_MainServerIP_GB_GTSRI_BackendServerSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.TB_MainServerIP_GB_GTSRI_BackendServerSetting.MaxLength = 60;
             this.TB_MainServerIP_GB_GTSRI_BackendServerSetting.Name = "TB_MainServerIP_GB_GTSRI_BackendServerSetting";
@@ -1096,7 +1096,7 @@ namespace GV55
             this.label19.AutoSize = true;
             this.label19.Location = new System.Drawing.Point(17, 94);
             this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(116, 15);
+            this.label19.Size = new System.Drawing.Size(109, 15);
             this.label19.TabIndex = 9;
             this.label19.Text = "Backup Server IP:";
             // 
@@ -1105,7 +1105,7 @@ namespace GV55
             this.label20.AutoSize = true;
             this.label20.Location = new System.Drawing.Point(17, 67);
             this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(116, 15);
+            this.label20.Size = new System.Drawing.Size(109, 15);
             this.label20.TabIndex = 8;
             this.label20.Text = "Main Server Port:";
             // 
@@ -1114,7 +1114,7 @@ namespace GV55
             this.label21.AutoSize = true;
             this.label21.Location = new System.Drawing.Point(17, 40);
             this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(150, 15);
+            this.label21.Size = new System.Drawing.Size(141, 15);
             this.label21.TabIndex = 7;
             this.label21.Text = "Main Server IP/Domain:";
             // 
