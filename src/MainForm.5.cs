@@ -86,7 +86,6 @@ namespace GV55
             // depend on the designer value.
             GB_GTCRA_BasicSettings.Height = 117;
             LL_GTPGD.Visible = false;
-            initMask();
 
             // Execute All starts disabled. Nothing in this method turns it back on.
             TSSB_ExecuteAll.Enabled = false;
@@ -167,6 +166,7 @@ namespace GV55
 "+RESP:GTRTL",
 "+RESP:GTIGN/GTIGF",
 "+RESP:GTIGL"});
+            initMask();
         }
 
         /// <summary>

@@ -179,7 +179,8 @@ namespace GV55
             if (strCommand == null)
             {
                 strCommand = string.Format("AT+{0}={1},{2},FFFF$", strCmd, Program.strPassword, strFields);
-                dicCommandList[strCmd] = strCommand;
+                if (dicCommandList.ContainsKey(strCmd))
+                    dicCommandList[strCmd] = strCommand;
             }
             if (TC_MainLayout.SelectedTab != null && TC_MainLayout.SelectedTab.Text == strCmd)
                 TB_Command.Text = strCommand;
@@ -197,7 +198,7 @@ namespace GV55
                 case "EGMR":
                     Program.Device_IMEI = strFields[0].Trim('"');
                     UpdateCurrentStatusInner("", "", "");
-                    break;
+                    return;
                 case "GTBSI": ReadGTBSI(strFields); break;
                 case "GTSRI": ReadGTSRI(strFields); break;
                 case "GTQSS": ReadGTQSS(strFields); break;
@@ -233,7 +234,11 @@ namespace GV55
                 case "GTFFC": ReadGTFFC(strFields); break;
                 case "GTCMD": ReadGTCMD(strFields); break;
                 case "GTUDF": ReadGTUDF(strFields); break;
+                default:
+                    return;
             }
+            // The page's stored command follows what was read, also when the page isn't shown.
+            UpdateCommandBoxInner(strCmd, null, "");
         }
 
         #region Field encodings shared by the pages

@@ -7,65 +7,222 @@ namespace GV55
     {
         private string FieldsGTFRI(object reserved)
         {
-            return "";
+            // 17 fields; 3, 7, 11 and 14-17 are reserved.
+            return string.Join(",", new string[] {
+                CB_Mode_GB_GTFRI_BasicSetting.SelectedIndex.ToString(),
+                Flag(CB_DiscardNoFix_GB_GTFRI_OtherSetting),
+                "",
+                Flag(CB_PeriodEnable_GB_GTFRI_OtherSetting),
+                TB_StartTime_GB_GTFRI_BasicSetting.Text,
+                TB_EndTime_GB_GTFRI_BasicSetting.Text,
+                "",
+                Number(NUD_SendInterval_GB_GTFRI_BasicSetting),
+                Number(NUD_Distance_GB_GTFRI_MileageSetting),
+                Number(NUD_Mileage_GB_GTFRI_MileageSetting),
+                "",
+                Number(NUD_CornerReport_GB_GTFRI_OtherSetting),
+                Number(NUD_IGFReportInterval_GB_GTFRI_OtherSetting) }) + new string(',', 4);
         }
 
         private void ReadGTFRI(string[] f)
         {
+            if (f.Length < 13)
+                return;
+            SetIndex(CB_Mode_GB_GTFRI_BasicSetting, f[0]);
+            SetFlag(CB_DiscardNoFix_GB_GTFRI_OtherSetting, f[1]);
+            SetFlag(CB_PeriodEnable_GB_GTFRI_OtherSetting, f[3]);
+            TB_StartTime_GB_GTFRI_BasicSetting.Text = f[4];
+            TB_EndTime_GB_GTFRI_BasicSetting.Text = f[5];
+            SetNumber(NUD_SendInterval_GB_GTFRI_BasicSetting, f[7]);
+            SetNumber(NUD_Distance_GB_GTFRI_MileageSetting, f[8]);
+            SetNumber(NUD_Mileage_GB_GTFRI_MileageSetting, f[9]);
+            SetNumber(NUD_CornerReport_GB_GTFRI_OtherSetting, f[11]);
+            SetNumber(NUD_IGFReportInterval_GB_GTFRI_OtherSetting, f[12]);
         }
 
         private string FieldsGTOWH(object reserved)
         {
-            return "";
+            // 17 fields; 7-8 and 14-17 are reserved. Digital Input ID sends its item text.
+            return string.Join(",", new string[] {
+                CB_Mode_GB_GTOWH_BasicSetting.SelectedIndex.ToString(),
+                Mask(CLB_DayOfWork_GB_GTOWH_BasicSetting, reserved),
+                TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text,
+                TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text,
+                TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text,
+                TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text,
+                "",
+                "",
+                Convert.ToString(CB_DigitalInputID_GB_GTOWH_IOSetting.SelectedItem),
+                CB_OutputID_GB_GTOWH_IOSetting.SelectedIndex.ToString(),
+                Flag(CB_OutputStatus_GB_GTOWH_IOSetting),
+                Number(NUD_Duration_GB_GTOWH_IOSetting),
+                Number(NUD_ToggleTimes_GB_GTOWH_IOSetting) }) + new string(',', 4);
         }
 
         private void ReadGTOWH(string[] f)
         {
+            if (f.Length < 13)
+                return;
+            SetIndex(CB_Mode_GB_GTOWH_BasicSetting, f[0]);
+            SetMask(CLB_DayOfWork_GB_GTOWH_BasicSetting, f[1]);
+            TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text = f[2];
+            TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text = f[3];
+            TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text = f[4];
+            TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text = f[5];
+            CB_DigitalInputID_GB_GTOWH_IOSetting.SelectedItem = f[8];
+            SetIndex(CB_OutputID_GB_GTOWH_IOSetting, f[9]);
+            SetFlag(CB_OutputStatus_GB_GTOWH_IOSetting, f[10]);
+            SetNumber(NUD_Duration_GB_GTOWH_IOSetting, f[11]);
+            SetNumber(NUD_ToggleTimes_GB_GTOWH_IOSetting, f[12]);
         }
 
         private string FieldsGTTOW(object reserved)
         {
-            return "";
+            // 19 fields; 12-19 are reserved. Motion Threshold sends its item text ("2"-"4").
+            return string.Join(",", new string[] {
+                Flag(CB_TowEnable_GB_GTTOW_BasicSetting),
+                Number(NUD_EngineOfftoTow_GB_GTTOW_BasicSetting),
+                Number(NUD_FakeTowDelay_GB_GTTOW_BasicSetting),
+                Number(NUD_TowInterval_GB_GTTOW_BasicSetting),
+                CB_TowOutputID_GB_GTTOW_OutputSetting.SelectedIndex.ToString(),
+                Flag(CB_TowOutputStatus_GB_GTTOW_OutputSetting),
+                Number(NUD_TowOutputDuration_GB_GTTOW_OutputSetting),
+                Number(NUD_TowOutputToggleTimes_GB_GTTOW_OutputSetting),
+                Number(NUD_RestDuration_GB_GTTOW_OtherSetting),
+                Number(NUD_MotionDuration_GB_GTTOW_OtherSetting),
+                Convert.ToString(CB_MotionThreshold_GB_GTTOW_OtherSetting.SelectedItem) }) + new string(',', 8);
         }
 
         private void ReadGTTOW(string[] f)
         {
+            if (f.Length < 11)
+                return;
+            SetFlag(CB_TowEnable_GB_GTTOW_BasicSetting, f[0]);
+            SetNumber(NUD_EngineOfftoTow_GB_GTTOW_BasicSetting, f[1]);
+            SetNumber(NUD_FakeTowDelay_GB_GTTOW_BasicSetting, f[2]);
+            SetNumber(NUD_TowInterval_GB_GTTOW_BasicSetting, f[3]);
+            SetIndex(CB_TowOutputID_GB_GTTOW_OutputSetting, f[4]);
+            SetFlag(CB_TowOutputStatus_GB_GTTOW_OutputSetting, f[5]);
+            SetNumber(NUD_TowOutputDuration_GB_GTTOW_OutputSetting, f[6]);
+            SetNumber(NUD_TowOutputToggleTimes_GB_GTTOW_OutputSetting, f[7]);
+            SetNumber(NUD_RestDuration_GB_GTTOW_OtherSetting, f[8]);
+            SetNumber(NUD_MotionDuration_GB_GTTOW_OtherSetting, f[9]);
+            CB_MotionThreshold_GB_GTTOW_OtherSetting.SelectedItem = f[10];
         }
 
         private string FieldsGTSPD(object reserved)
         {
-            return "";
+            // 20 fields; 10-20 are reserved. #4 is the alarm validity, #8 the output pulse length.
+            return string.Join(",", new string[] {
+                CB_Mode_GB_GTSPD_BasicSetting.SelectedIndex.ToString(),
+                Number(NUD_MinSpeed_GB_GTSPD_BasicSetting),
+                Number(NUD_MaxSpeed_GB_GTSPD_BasicSetting),
+                Number(NUD_Duration_GB_GTSPD_BasicSetting),
+                Number(NUD_SendInterval_GB_GTSPD_BasicSetting),
+                CB_OutputID_GB_GTSPD_OutputSetting.SelectedIndex.ToString(),
+                Flag(CB_OutputStatus_GB_GTSPD_OutputSetting),
+                Number(NUD_Duration_GB_GTSPD_OutputSetting),
+                Number(NUD_ToggleTimes_GB_GTSPD_OutputSetting) }) + new string(',', 11);
         }
 
         private void ReadGTSPD(string[] f)
         {
+            if (f.Length < 9)
+                return;
+            SetIndex(CB_Mode_GB_GTSPD_BasicSetting, f[0]);
+            SetNumber(NUD_MinSpeed_GB_GTSPD_BasicSetting, f[1]);
+            SetNumber(NUD_MaxSpeed_GB_GTSPD_BasicSetting, f[2]);
+            SetNumber(NUD_Duration_GB_GTSPD_BasicSetting, f[3]);
+            SetNumber(NUD_SendInterval_GB_GTSPD_BasicSetting, f[4]);
+            SetIndex(CB_OutputID_GB_GTSPD_OutputSetting, f[5]);
+            SetFlag(CB_OutputStatus_GB_GTSPD_OutputSetting, f[6]);
+            SetNumber(NUD_Duration_GB_GTSPD_OutputSetting, f[7]);
+            SetNumber(NUD_ToggleTimes_GB_GTSPD_OutputSetting, f[8]);
         }
 
         private string FieldsGTSOS(object reserved)
         {
-            return "";
+            // 11 fields; 8-11 are reserved. Digital Input ID sends its item text.
+            return string.Join(",", new string[] {
+                CB_Mode_GB_GTSOS_BasicSetting.SelectedIndex.ToString(),
+                Convert.ToString(CB_DigitalInputID_GB_GTSOS_BasicSetting.SelectedItem),
+                TB_SOSNumber_GB_GTSOS_BasicSetting.Text,
+                CB_OutputID_GB_GTSOS_OutputSetting.SelectedIndex.ToString(),
+                Flag(CB_OutputStatus_GB_GTSOS_OutputSetting),
+                Number(NUD_Duration_GB_GTSOS_OutputSetting),
+                Number(NUD_ToggleTimes_GB_GTSOS_OutputSetting) }) + new string(',', 4);
         }
 
         private void ReadGTSOS(string[] f)
         {
+            if (f.Length < 7)
+                return;
+            SetIndex(CB_Mode_GB_GTSOS_BasicSetting, f[0]);
+            CB_DigitalInputID_GB_GTSOS_BasicSetting.SelectedItem = f[1];
+            TB_SOSNumber_GB_GTSOS_BasicSetting.Text = f[2];
+            SetIndex(CB_OutputID_GB_GTSOS_OutputSetting, f[3]);
+            SetFlag(CB_OutputStatus_GB_GTSOS_OutputSetting, f[4]);
+            SetNumber(NUD_Duration_GB_GTSOS_OutputSetting, f[5]);
+            SetNumber(NUD_ToggleTimes_GB_GTSOS_OutputSetting, f[6]);
         }
 
         private string FieldsGTEPS(object reserved)
         {
-            return "";
+            // 13 fields; 11-13 are reserved.
+            return string.Join(",", new string[] {
+                CB_Mode_GB_GTEPS_BasicSetting.SelectedIndex.ToString(),
+                Number(NUD_MinThreshold_GB_GTEPS_BasicSetting),
+                Number(NUD_MaxThreshold_GB_GTEPS_BasicSetting),
+                Number(NUD_SamplePeriod_GB_GTEPS_BasicSetting),
+                Number(NUD_DebounceTime_GB_GTEPS_BasicSetting),
+                CB_OutputID_GB_GTEPS_OutputSetting.SelectedIndex.ToString(),
+                Flag(CB_OutputStatus_GB_GTEPS_OutputSetting),
+                Number(NUD_Duration_GB_GTEPS_OutputSetting),
+                Number(NUD_ToggleTimes_GB_GTEPS_OutputSetting),
+                Flag(CB_SyncWithFRI_GB_GTEPS_OtherSetting) }) + new string(',', 3);
         }
 
         private void ReadGTEPS(string[] f)
         {
+            if (f.Length < 10)
+                return;
+            SetIndex(CB_Mode_GB_GTEPS_BasicSetting, f[0]);
+            SetNumber(NUD_MinThreshold_GB_GTEPS_BasicSetting, f[1]);
+            SetNumber(NUD_MaxThreshold_GB_GTEPS_BasicSetting, f[2]);
+            SetNumber(NUD_SamplePeriod_GB_GTEPS_BasicSetting, f[3]);
+            SetNumber(NUD_DebounceTime_GB_GTEPS_BasicSetting, f[4]);
+            SetIndex(CB_OutputID_GB_GTEPS_OutputSetting, f[5]);
+            SetFlag(CB_OutputStatus_GB_GTEPS_OutputSetting, f[6]);
+            SetNumber(NUD_Duration_GB_GTEPS_OutputSetting, f[7]);
+            SetNumber(NUD_ToggleTimes_GB_GTEPS_OutputSetting, f[8]);
+            SetFlag(CB_SyncWithFRI_GB_GTEPS_OtherSetting, f[9]);
         }
 
         private string FieldsGTDIS(object reserved)
         {
-            return "";
+            // 13 fields: ignition detection (fixed 0), its sample period, reserved, then input 1
+            // (fixed ID 1); 9-13 are reserved. No Ignition (#4) and Validity Time (#8) take the
+            // places where the GV55 strings carry values, in the tool's save order (group2.md).
+            return string.Join(",", new string[] {
+                "0",
+                Number(NUD_SamplePeriod_1_GB_GTDIS_InputSetting),
+                "",
+                Flag(CB_NoIgnition_2_GB_GTDIS_noIgnition),
+                "1",
+                Flag(CB_EnableThisInput_2_GB_GTDIS_InputSetting),
+                Number(NUD_DebounceTime_2_GB_GTDIS_InputSetting),
+                Number(NUM_ValidityTime1_GTDIS_Input1) }) + new string(',', 5);
         }
 
         private void ReadGTDIS(string[] f)
         {
+            if (f.Length < 8)
+                return;
+            SetNumber(NUD_SamplePeriod_1_GB_GTDIS_InputSetting, f[1]);
+            SetFlag(CB_NoIgnition_2_GB_GTDIS_noIgnition, f[3]);
+            SetFlag(CB_EnableThisInput_2_GB_GTDIS_InputSetting, f[5]);
+            SetNumber(NUD_DebounceTime_2_GB_GTDIS_InputSetting, f[6]);
+            SetNumber(NUM_ValidityTime1_GTDIS_Input1, f[7]);
         }
     }
 }

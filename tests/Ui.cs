@@ -87,10 +87,22 @@ namespace GV55.Tests
                 yield return f;
         }
 
+        [ThreadStatic]
+        static System.Windows.Forms.Timer t_answerer;
+
         // The program as the user starts it: the window loads and answers the connection dialog.
+        // A timer on the test's thread answers dialogs also inside nested message loops.
         public static MainForm StartMainForm(string port)
         {
+            if (t_answerer == null)
+            {
+                t_answerer = new System.Windows.Forms.Timer();
+                t_answerer.Interval = 50;
+                t_answerer.Tick += delegate { AnswerDialogs(); };
+                t_answerer.Start();
+            }
             PortForConnectionDialog = port;
+            Torvanor_GV300_Manage_Tool_CSharp.Properties.Settings.Default.LastOpenComPort = "";
             Messages.Clear();
             Program.bAutoShowConnectionSetting = true;
             MainForm form = new MainForm();
