@@ -1,58 +1,202 @@
 using System;
-using System.Windows.Forms;
+using System.Globalization;
 
 namespace GV55
 {
     public partial class MainForm
     {
-        // The current item of the page into its slot; the preview is that item's command.
+        // The multi-item pages. ItemGTxxx builds a new item from the page's controls; on a control
+        // change (reserved != null) it goes into the slot the page's ID control selects, so the
+        // load handlers of MainForm.4.cs, which keep the old item while they fill the controls,
+        // are not disturbed. ReadGTxxx parses one reply line (the write command's fields) into
+        // the slot its ID names and shows it when that slot is the selected one.
+
         private string ItemGTIOB(object reserved)
         {
-            return "";
+            READDATA_GTIOB_ITEM item = new READDATA_GTIOB_ITEM();
+            item.IOBID = CB_IOBID_GB_GTIOB_InputSetting.SelectedIndex;
+            item.InputMask = (int)ItemHex(Mask(CLB_InputMask_GB_GTIOB_InputSetting, reserved));
+            item.TriggerMask = (int)ItemHex(Mask(CLB_TriggerMask_GB_GTIOB_InputSetting, reserved));
+            item.SamplePeriod = (int)NUD_SamplePeriod_GB_GTIOB_InputSetting.Value;
+            item.OutputID = CB_OutputID_GB_GTIOB_InputSetting.SelectedIndex;
+            item.OutputActive = CB_OutputStatus_GB_GTIOB_InputSetting.Checked;
+            item.Duration = (int)NUD_Duration_GB_GTIOB_InputSetting.Value;
+            item.ToggleTimes = (int)NUD_ToggleTimes_GB_GTIOB_InputSetting.Value;
+            if (reserved != null)
+                PutItem(READDATA_GTIOB_ITEM_LIST, item.IOBID, item);
+            return item.ToString();
         }
 
         private void ReadGTIOB(string[] f)
         {
+            READDATA_GTIOB_ITEM item = new READDATA_GTIOB_ITEM();
+            item.IOBID = ItemInt(f, 0);
+            item.InputMask = (int)ItemHex(ItemField(f, 1));
+            item.TriggerMask = (int)ItemHex(ItemField(f, 2));
+            item.SamplePeriod = ItemInt(f, 3);
+            item.OutputID = ItemInt(f, 4);
+            item.OutputActive = ItemField(f, 5) == "1";
+            item.Duration = ItemInt(f, 6);
+            item.ToggleTimes = ItemInt(f, 7);
+            if (PutItem(READDATA_GTIOB_ITEM_LIST, item.IOBID, item) && item.IOBID == CB_IOBID_GB_GTIOB_InputSetting.SelectedIndex)
+                CB_IOBID_GB_GTIOB_InputSetting_SelectedIndexChanged(null, null);
         }
 
-        // The current item of the page into its slot; the preview is that item's command.
         private string ItemGTGEO(object reserved)
         {
-            return "";
+            READDATA_GTGEO_ITEM item = new READDATA_GTGEO_ITEM();
+            item.GEOID = CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndex;
+            item.Mode = CB_Mode_GB_GTGEO_GeoFenceSetting.SelectedIndex;
+            item.Longitude = NUD_Longitude_GB_GTGEO_GeoFenceSetting.Value;
+            item.Latitude = NUD_Latitude_GB_GTGEO_GeoFenceSetting.Value;
+            item.Radius = (int)NUD_Radius_GB_GTGEO_GeoFenceSetting.Value;
+            item.CheckInterval = (int)NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value;
+            item.OutputID = CB_OutputID_GB_GTGEO_GeoFenceSetting.SelectedIndex;
+            item.OutputStatus = CB_OutputStatus_GB_GTGEO_GeoFenceSetting.Checked;
+            item.Duration = (int)NUD_Duration_GB_GTGEO_GeoFenceSetting.Value;
+            item.ToggleTimes = (int)NUD_ToggleTimes_GB_GTGEO_GeoFenceSetting.Value;
+            // List position 1 and 2 are the device codes 21 and 22; position 0 is code 0.
+            int iTrigger = COB_TriggerMode_GTGEO.SelectedIndex;
+            item.TriggerMode = iTrigger == 1 ? 21 : iTrigger == 2 ? 22 : 0;
+            item.TriggerReport = COB_TriggerReport_GTGEO.SelectedIndex;
+            if (reserved != null)
+                PutItem(READDATA_GTGEO_ITEM_LIST, item.GEOID, item);
+            return item.ToString();
         }
 
         private void ReadGTGEO(string[] f)
         {
+            READDATA_GTGEO_ITEM item = new READDATA_GTGEO_ITEM();
+            item.GEOID = ItemInt(f, 0);
+            item.Mode = ItemInt(f, 1);
+            decimal.TryParse(ItemField(f, 2), NumberStyles.Float, CultureInfo.InvariantCulture, out item.Longitude);
+            decimal.TryParse(ItemField(f, 3), NumberStyles.Float, CultureInfo.InvariantCulture, out item.Latitude);
+            item.Radius = ItemInt(f, 4);
+            item.CheckInterval = ItemInt(f, 5);
+            item.OutputID = ItemInt(f, 6);
+            item.OutputStatus = ItemField(f, 7) == "1";
+            item.Duration = ItemInt(f, 8);
+            item.ToggleTimes = ItemInt(f, 9);
+            item.TriggerMode = ItemInt(f, 10);
+            item.TriggerReport = ItemInt(f, 11);
+            if (PutItem(READDATA_GTGEO_ITEM_LIST, item.GEOID, item) && item.GEOID == CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndex)
+                CB_GEOID_GB_GTGEO_GeoFenceSetting_SelectedIndexChanged(null, null);
         }
 
-        // The current item of the page into its slot; the preview is that item's command.
         private string ItemGTFFC(object reserved)
         {
-            return "";
+            READDATA_GTFFC_ITEM item = new READDATA_GTFFC_ITEM();
+            item.Priority = CB_Priotity_GB_GTFFC_PrioritySettings.SelectedIndex;
+            item.Mode = CB_Mode_GB_GTFFC_PrioritySettings.SelectedIndex;
+            item.FRIMode = CB_FRIMode_GB_GTFFC_FRISettings.SelectedIndex;
+            item.FRIIGNReportInterval = (int)NUD_FRIIGNReportInterval_GB_GTFFC_FRISettings.Value;
+            item.FRIReportDistance = (int)NUD_FRIReportDistance_GB_GTFFC_FRISettings.Value;
+            item.FRIReportMileage = (int)NUD_FRIReportMileage_GB_GTFFC_FRISettings.Value;
+            item.FRIIGFReportInterval = (int)NUD_FRIIGFReportInterval_GB_GTFFC_FRISettings.Value;
+            item.FRICornerRep = (int)NUD_FRICornerRep_GB_GTFFC_FRISettings.Value;
+            if (reserved != null)
+                PutItem(READDATA_GTFFC_ITEM_LIST, item.Priority, item);
+            return item.ToString();
         }
 
         private void ReadGTFFC(string[] f)
         {
+            // Fields 4-9 (f[3..8]), 14 and 16-19 are reserved.
+            READDATA_GTFFC_ITEM item = new READDATA_GTFFC_ITEM();
+            item.Priority = ItemInt(f, 0);
+            item.Mode = ItemInt(f, 1);
+            item.FRIMode = ItemInt(f, 2);
+            item.FRIIGNReportInterval = ItemInt(f, 9);
+            item.FRIReportDistance = ItemInt(f, 10);
+            item.FRIReportMileage = ItemInt(f, 11);
+            item.FRIIGFReportInterval = ItemInt(f, 12);
+            item.FRICornerRep = ItemInt(f, 14);
+            if (PutItem(READDATA_GTFFC_ITEM_LIST, item.Priority, item) && item.Priority == CB_Priotity_GB_GTFFC_PrioritySettings.SelectedIndex)
+                CB_Priotity_GB_GTFFC_PrioritySettings_SelectedIndexChanged(null, null);
         }
 
-        // The current item of the page into its slot; the preview is that item's command.
         private string ItemGTCMD(object reserved)
         {
-            return "";
+            READDATA_GTCMD_ITME item = new READDATA_GTCMD_ITME();
+            item.Mode = CB_Mode_GB_GTCMD_MainSettings.SelectedIndex;
+            item.cmdid = (int)NUD_StoreCMDID_GB_GTCMD_MainSettings.Value;
+            item.cmdstring = TB_CommandString_GB_GTCMD_MainSettings.Text;
+            if (reserved != null)
+                PutItem(READDATA_GTCMD_ITME_LIST, item.cmdid, item);
+            return item.ToString();
         }
 
         private void ReadGTCMD(string[] f)
         {
+            READDATA_GTCMD_ITME item = new READDATA_GTCMD_ITME();
+            item.Mode = ItemInt(f, 0);
+            item.cmdid = ItemInt(f, 1);
+            // The command string may hold commas of its own: it is all between the ID and the 4
+            // reserved fields.
+            if (f.Length > 2)
+                item.cmdstring = string.Join(",", f, 2, Math.Max(1, f.Length - 6));
+            if (PutItem(READDATA_GTCMD_ITME_LIST, item.cmdid, item) && item.cmdid == NUD_StoreCMDID_GB_GTCMD_MainSettings.Value)
+                NUD_StoreCMDID_GB_GTCMD_MainSettings_ValueChanged(null, null);
         }
 
-        // The current item of the page into its slot; the preview is that item's command.
         private string ItemGTUDF(object reserved)
         {
-            return "";
+            READDATA_GTUDF_ITME item = new READDATA_GTUDF_ITME();
+            item.Mode = CB_Mode_GB_GTUDF_MainSettings.SelectedIndex;
+            item.Groupid = (int)NUD_Groupid_GB_GTUDF_MainSettings.Value;
+            item.InputIdMask = ItemHex(Mask(CLB_InputIdMask_GB_GTUDF_MaskSettings, reserved));
+            item.Debouncetime = (int)NUD_Debouncetime_GB_GTUDF_MainSettings.Value;
+            item.InzizoMask = ItemHex(Mask(CLB_InzizoMask_GB_GTUDF_MaskSettings, reserved));
+            item.OutzizoMask = ItemHex(Mask(CLB_OutzizoMask_GB_GTUDF_MaskSettings, reserved));
+            item.StocmdIdMask = ItemHex(Mask(CLB_StocmdIdMask_GB_GTUDF_MaskSettings, reserved));
+            item.Stocmdack = CB_Stocmdack_GB_GTUDF_MainSettings.SelectedIndex;
+            if (reserved != null)
+                PutItem(READDATA_GTUDF_ITME_LIST, item.Groupid, item);
+            return item.ToString();
         }
 
         private void ReadGTUDF(string[] f)
         {
+            READDATA_GTUDF_ITME item = new READDATA_GTUDF_ITME();
+            item.Mode = ItemInt(f, 0);
+            item.Groupid = ItemInt(f, 1);
+            item.InputIdMask = ItemHex(ItemField(f, 2));
+            item.Debouncetime = ItemInt(f, 3);
+            item.InzizoMask = ItemHex(ItemField(f, 4));
+            item.OutzizoMask = ItemHex(ItemField(f, 5));
+            item.StocmdIdMask = ItemHex(ItemField(f, 6));
+            item.Stocmdack = ItemInt(f, 7);
+            if (PutItem(READDATA_GTUDF_ITME_LIST, item.Groupid, item) && item.Groupid == NUD_Groupid_GB_GTUDF_MainSettings.Value)
+                NUD_Groupid_GB_GTUDF_MainSettings_ValueChanged(null, null);
+        }
+
+        // Stores item in slot id; an ID outside the list (a bad reply, no selection) is dropped.
+        static bool PutItem<T>(T[] list, int id, T item)
+        {
+            if (id < 0 || id >= list.Length)
+                return false;
+            list[id] = item;
+            return true;
+        }
+
+        static string ItemField(string[] f, int i)
+        {
+            return i < f.Length ? f[i].Trim() : "";
+        }
+
+        // A missing or malformed number reads as 0.
+        static int ItemInt(string[] f, int i)
+        {
+            int value;
+            int.TryParse(ItemField(f, i), NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
+            return value;
+        }
+
+        static long ItemHex(string field)
+        {
+            long value;
+            long.TryParse(field, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out value);
+            return value;
         }
     }
 }

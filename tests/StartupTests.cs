@@ -55,7 +55,14 @@ namespace GV55.Tests
         public void CancellingTheConnectionDialogAtStart_ClosesTheProgram()
         {
             MainForm form = Ui.StartMainForm(null);
-            Assert.True(Ui.PumpUntil(() => form.IsDisposed || !form.Visible));
+            try
+            {
+                Assert.True(Ui.PumpUntil(() => form.IsDisposed || !form.Visible));
+            }
+            finally
+            {
+                form.Dispose();
+            }
         }
     }
 }
