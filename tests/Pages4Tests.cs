@@ -245,5 +245,35 @@ namespace GV55.Tests
                 form.Dispose();
             }
         }
+
+        [Fact]
+        public void RtoFactoryReset_PausesTheQueueFor2sAfterSending()
+        {
+            using (Tracker tracker = new Tracker())
+            {
+                MainForm form = Ui.StartMainForm(tracker.Port);
+                try
+                {
+                    System.Collections.ICollection queue = Ui.Get<System.Collections.ICollection>(form, "Queue_ATCs");
+                    Assert.True(Ui.PumpUntil(() => queue.Count == 0 && !Ui.Get<bool>(form, "bExecuting")));
+                    tracker.Pause(true);
+                    Ui.Call(form, "LL_GTRTO_LinkClicked", null, null);
+                    Ui.Get<ComboBox>(form, "CB_SubCommand_GB_GTRTO_BasicSetting").SelectedIndex = 4;
+                    Ui.Call(form, "btnExecuteCmd_Click", null, EventArgs.Empty);
+                    Timer hangup = Ui.Get<Timer>(form, "TIMER_MessageHangup");
+                    Timer send = Ui.Get<Timer>(form, "TIMER_SendMessage");
+                    Assert.True(Ui.PumpUntil(() => hangup.Enabled && hangup.Interval == 2000));
+                    Assert.False(send.Enabled);
+                    Stopwatch sw = Stopwatch.StartNew();
+                    Assert.True(Ui.PumpUntil(() => send.Enabled));
+                    Assert.InRange(sw.ElapsedMilliseconds, 1500, 2500);
+                }
+                finally
+                {
+                    form.DisposeComPort();
+                    form.Dispose();
+                }
+            }
+        }
     }
 }
