@@ -297,9 +297,5 @@ namespace GV55
         {
             LL_GTQSS_LinkClicked(LL_GTQSS, null);
         }
-
-        private void TSB_RealAllConfigurationFromFile_Click(object sender, EventArgs e)
-        {
-        }
     }
 }
