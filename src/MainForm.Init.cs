@@ -286,6 +286,12 @@ namespace GV55
                 nud.Value = decimal.Parse(field, System.Globalization.CultureInfo.InvariantCulture);
         }
 
+        // Field i of a reply; a reply may leave out trailing fields, which read as empty.
+        static string FieldAt(string[] f, int i)
+        {
+            return i < f.Length ? f[i] : "";
+        }
+
         static void SetIndex(ComboBox cb, string field)
         {
             if (field != "")

@@ -31,11 +31,11 @@ namespace GV55
         {
             READDATA_GTIOB_ITEM item = new READDATA_GTIOB_ITEM();
             item.IOBID = ItemInt(f, 0);
-            item.InputMask = (int)ItemHex(ItemField(f, 1));
-            item.TriggerMask = (int)ItemHex(ItemField(f, 2));
+            item.InputMask = (int)ItemHex(FieldAt(f, 1));
+            item.TriggerMask = (int)ItemHex(FieldAt(f, 2));
             item.SamplePeriod = ItemInt(f, 3);
             item.OutputID = ItemInt(f, 4);
-            item.OutputActive = ItemField(f, 5) == "1";
+            item.OutputActive = FieldAt(f, 5) == "1";
             item.Duration = ItemInt(f, 6);
             item.ToggleTimes = ItemInt(f, 7);
             if (PutItem(READDATA_GTIOB_ITEM_LIST, item.IOBID, item) && item.IOBID == CB_IOBID_GB_GTIOB_InputSetting.SelectedIndex)
@@ -69,12 +69,12 @@ namespace GV55
             READDATA_GTGEO_ITEM item = new READDATA_GTGEO_ITEM();
             item.GEOID = ItemInt(f, 0);
             item.Mode = ItemInt(f, 1);
-            decimal.TryParse(ItemField(f, 2), NumberStyles.Float, CultureInfo.InvariantCulture, out item.Longitude);
-            decimal.TryParse(ItemField(f, 3), NumberStyles.Float, CultureInfo.InvariantCulture, out item.Latitude);
+            decimal.TryParse(FieldAt(f, 2), NumberStyles.Float, CultureInfo.InvariantCulture, out item.Longitude);
+            decimal.TryParse(FieldAt(f, 3), NumberStyles.Float, CultureInfo.InvariantCulture, out item.Latitude);
             item.Radius = ItemInt(f, 4);
             item.CheckInterval = ItemInt(f, 5);
             item.OutputID = ItemInt(f, 6);
-            item.OutputStatus = ItemField(f, 7) == "1";
+            item.OutputStatus = FieldAt(f, 7) == "1";
             item.Duration = ItemInt(f, 8);
             item.ToggleTimes = ItemInt(f, 9);
             item.TriggerMode = ItemInt(f, 10);
@@ -160,11 +160,11 @@ namespace GV55
             READDATA_GTUDF_ITME item = new READDATA_GTUDF_ITME();
             item.Mode = ItemInt(f, 0);
             item.Groupid = ItemInt(f, 1);
-            item.InputIdMask = ItemHex(ItemField(f, 2));
+            item.InputIdMask = ItemHex(FieldAt(f, 2));
             item.Debouncetime = ItemInt(f, 3);
-            item.InzizoMask = ItemHex(ItemField(f, 4));
-            item.OutzizoMask = ItemHex(ItemField(f, 5));
-            item.StocmdIdMask = ItemHex(ItemField(f, 6));
+            item.InzizoMask = ItemHex(FieldAt(f, 4));
+            item.OutzizoMask = ItemHex(FieldAt(f, 5));
+            item.StocmdIdMask = ItemHex(FieldAt(f, 6));
             item.Stocmdack = ItemInt(f, 7);
             if (PutItem(READDATA_GTUDF_ITME_LIST, item.Groupid, item) && item.Groupid == NUD_Groupid_GB_GTUDF_MainSettings.Value)
                 NUD_Groupid_GB_GTUDF_MainSettings_ValueChanged(null, null);
@@ -179,16 +179,11 @@ namespace GV55
             return true;
         }
 
-        static string ItemField(string[] f, int i)
-        {
-            return i < f.Length ? f[i].Trim() : "";
-        }
-
         // A missing or malformed number reads as 0.
         static int ItemInt(string[] f, int i)
         {
             int value;
-            int.TryParse(ItemField(f, i), NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
+            int.TryParse(FieldAt(f, i), NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
             return value;
         }
 

@@ -7,24 +7,15 @@ namespace GV55
 {
     public partial class MainForm
     {
-        // Reply helpers of these pages (a class of their own, so no name clashes with the other
-        // page files). A reply may leave out trailing fields; the missing ones read as empty.
-        static class Pages5
+        // A reply padded with empty fields to the count the page reads.
+        static string[] Pad(string[] f, int count)
         {
-            public static string[] Pad(string[] f, int count)
-            {
-                if (f.Length >= count)
-                    return f;
-                string[] padded = new string[count];
-                for (int i = 0; i < count; i++)
-                    padded[i] = i < f.Length ? f[i] : "";
-                return padded;
-            }
-
-            public static string At(string[] f, int i)
-            {
-                return i < f.Length ? f[i] : "";
-            }
+            if (f.Length >= count)
+                return f;
+            string[] padded = new string[count];
+            for (int i = 0; i < count; i++)
+                padded[i] = FieldAt(f, i);
+            return padded;
         }
 
         private string FieldsGTCRA(object reserved)
@@ -43,7 +34,7 @@ namespace GV55
 
         private void ReadGTCRA(string[] f)
         {
-            f = Pages5.Pad(f, 12);
+            f = Pad(f, 12);
             SetIndex(CB_Mode_GB_GTCRA_BasicSettings, f[0]);
             SetNumber(NUD_Sensitivity_GB_GTCRA_BasicSettings, f[1]);
             SetIndex(CB_ReportACC_GB_GTCRA_BasicSettings, f[2]);
@@ -61,7 +52,7 @@ namespace GV55
 
         private void ReadGTPDS(string[] f)
         {
-            f = Pages5.Pad(f, 8);
+            f = Pad(f, 8);
             SetIndex(CB_Mode_GB_GTPDS_MainSettings, f[0]);
             SetMask(CLB_Mask_GB_GTPSD_MaskSettings, f[1]);
         }
@@ -95,7 +86,7 @@ namespace GV55
 
         private void ReadGTBZA(string[] f)
         {
-            f = Pages5.Pad(f, 30);
+            f = Pad(f, 30);
             COB_OutputID_GTBZA.SelectedIndex = f[0] == "2" ? 1 : f[0] == "3" ? 2 : 0;
             Control[][] alarms = BzaAlarms();
             for (int i = 0; i < alarms.Length; i++)
@@ -130,7 +121,7 @@ namespace GV55
 
         private void ReadGTSPA(string[] f)
         {
-            f = Pages5.Pad(f, 31);
+            f = Pad(f, 31);
             SetIndex(COB_Mode_GTSPA, f[0]);
             NumericUpDown[][] groups = SpaGroups();
             for (int i = 0; i < groups.Length; i++)
@@ -154,7 +145,7 @@ namespace GV55
 
         private void ReadGTSSR(string[] f)
         {
-            f = Pages5.Pad(f, 8);
+            f = Pad(f, 8);
             SetIndex(CB_Mode_GB_GTSSR_MainSetting, f[0]);
             SetNumber(NUD_TimeToStop_GB_GTSSR_MainSettings, f[1]);
             SetNumber(NUD_TimeToStart_GB_GTSSR_MainSettings, f[2]);
@@ -181,11 +172,11 @@ namespace GV55
         int ReadRmdList(string[] f, int k, string list, NumericUpDown start, NumericUpDown end)
         {
             // Start first: a valid pair then never trips the Start <= End rule of MainForm.7.cs.
-            SetNumber(start, Pages5.At(f, k));
-            SetNumber(end, Pages5.At(f, k + 1));
+            SetNumber(start, FieldAt(f, k));
+            SetNumber(end, FieldAt(f, k + 1));
             k += 2;
             for (int i = (int)start.Value; i <= (int)end.Value; i++, k++)
-                RmdCode(list, i).Text = Pages5.At(f, k);
+                RmdCode(list, i).Text = FieldAt(f, k);
             return k;
         }
 
@@ -207,16 +198,16 @@ namespace GV55
 
         private void ReadGTRMD(string[] f)
         {
-            SetIndex(CB_GTRMD_FeatureSet_Mode, Pages5.At(f, 0));
+            SetIndex(CB_GTRMD_FeatureSet_Mode, FieldAt(f, 0));
             int k = ReadRmdList(f, 5, "Home", NUD_RMD_HomeList_Start, NUD_RMD_HomeList_End);
             k = ReadRmdList(f, k + 2, "Roam", NUD_RMD_RoamList_Start, NUD_RMD_RoamList_End);
             k = ReadRmdList(f, k + 2, "Black", NUD_RMD_BlackList_Start, NUD_RMD_BlackList_End);
-            SetMask(CLB_RMD_MskSet_KnR, Pages5.At(f, k + 2));
-            SetMask(CLB_RMD_MskSet_UnKR, Pages5.At(f, k + 5));
-            SetIndex(CB_GTRMD_OutputSet_ID, Pages5.At(f, k + 10));
-            SetFlag(ChB_RMD_Outputset_Stat, Pages5.At(f, k + 11));
-            SetNumber(NUD_RMD_Outputset_Dur, Pages5.At(f, k + 12));
-            SetNumber(NUD_RMD_Outputset_Tog, Pages5.At(f, k + 13));
+            SetMask(CLB_RMD_MskSet_KnR, FieldAt(f, k + 2));
+            SetMask(CLB_RMD_MskSet_UnKR, FieldAt(f, k + 5));
+            SetIndex(CB_GTRMD_OutputSet_ID, FieldAt(f, k + 10));
+            SetFlag(ChB_RMD_Outputset_Stat, FieldAt(f, k + 11));
+            SetNumber(NUD_RMD_Outputset_Dur, FieldAt(f, k + 12));
+            SetNumber(NUD_RMD_Outputset_Tog, FieldAt(f, k + 13));
         }
 
         private string FieldsGTACJ(object reserved)
@@ -237,10 +228,10 @@ namespace GV55
 
         private void ReadGTACJ(string[] f)
         {
-            SetIndex(CB_CommandType_GB_GTACJ_BasicSetting, Pages5.At(f, 0));
+            SetIndex(CB_CommandType_GB_GTACJ_BasicSetting, FieldAt(f, 0));
             if (f.Length < 2)
                 return;
-            f = Pages5.Pad(f, 7);
+            f = Pad(f, 7);
             SetIndex(CB_TriggerMode_GB_GTACJ_MainSetting, f[1]);
             SetNumber(NUD_HijackButtonTimeout_GB_GTACJ_MainSetting, f[2]);
             SetIndex(CB_TimeTrigger_GB_GTACJ_MainSetting, f[3]);
