@@ -53,6 +53,7 @@ namespace GV55.Tests
 
         public static readonly List<string> Messages = new List<string>();
         public static string PortForConnectionDialog;  // null: Cancel
+        public static Action<Form> AnswerOtherDialog;  // set by a test for the other modal forms it opens
 
         static Ui()
         {
@@ -78,6 +79,8 @@ namespace GV55.Tests
                     Get<ComboBox>(form, "CB_Port").Text = PortForConnectionDialog;
                     Get<Button>(form, "BTN_OK").PerformClick();
                 }
+                else if (AnswerOtherDialog != null && form.Modal && form.Visible)
+                    AnswerOtherDialog(form);
             }
         }
 
@@ -120,12 +123,12 @@ namespace GV55.Tests
         readonly Process m_process;
         public readonly string Port = Path.Combine(Path.GetTempPath(), "ttyTest" + Guid.NewGuid().ToString("N").Substring(0, 8));
 
-        public Tracker()
+        public Tracker(string args = "")
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "stubs", "tracker.py")))
                 dir = Path.GetDirectoryName(dir.TrimEnd('/'));
-            m_process = Process.Start(new ProcessStartInfo("python3", string.Format("\"{0}\" --link {1}", Path.Combine(dir, "stubs", "tracker.py"), Port)) { UseShellExecute = false, RedirectStandardOutput = true });
+            m_process = Process.Start(new ProcessStartInfo("python3", string.Format("\"{0}\" --link {1} {2}", Path.Combine(dir, "stubs", "tracker.py"), Port, args)) { UseShellExecute = false, RedirectStandardOutput = true });
             m_process.StandardOutput.ReadLine();
         }
 
