@@ -91,12 +91,12 @@ namespace GV55
             this.CB_CheckAllStocmdIdMask_GB_GTUDF_MaskSettings.Click += new EventHandler(this.CB_CheckAllStocmdIdMask_GB_GTUDF_MaskSettings_Click);
             this.btnRead.Click += new EventHandler(this.btnRead_Click);
             this.btnExecuteCmd.Click += new EventHandler(this.btnExecuteCmd_Click);
-            this.CB_IOBID_GB_GTIOB_InputSetting.SelectedIndexChanged += new EventHandler(this.CB_IOBID_GB_GTIOB_InputSetting_SelectedIndexChanged);
-            this.CB_Priotity_GB_GTFFC_PrioritySettings.SelectedIndexChanged += new EventHandler(this.CB_Priotity_GB_GTFFC_PrioritySettings_SelectedIndexChanged);
-            this.CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndexChanged += new EventHandler(this.CB_GEOID_GB_GTGEO_GeoFenceSetting_SelectedIndexChanged);
+            this.CB_IOBID_GB_GTIOB_InputSetting.SelectedIndexChanged += delegate { LoadItem(CB_IOBID_GB_GTIOB_InputSetting_SelectedIndexChanged); };
+            this.CB_Priotity_GB_GTFFC_PrioritySettings.SelectedIndexChanged += delegate { LoadItem(CB_Priotity_GB_GTFFC_PrioritySettings_SelectedIndexChanged); };
+            this.CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndexChanged += delegate { LoadItem(CB_GEOID_GB_GTGEO_GeoFenceSetting_SelectedIndexChanged); };
             this.CB_CommandType_GB_GTACJ_BasicSetting.SelectedIndexChanged += new EventHandler(this.CB_CommandType_GB_GTACJ_BasicSetting_SelectedIndexChanged);
-            this.NUD_StoreCMDID_GB_GTCMD_MainSettings.ValueChanged += new EventHandler(this.NUD_StoreCMDID_GB_GTCMD_MainSettings_ValueChanged);
-            this.NUD_Groupid_GB_GTUDF_MainSettings.ValueChanged += new EventHandler(this.NUD_Groupid_GB_GTUDF_MainSettings_ValueChanged);
+            this.NUD_StoreCMDID_GB_GTCMD_MainSettings.ValueChanged += delegate { LoadItem(NUD_StoreCMDID_GB_GTCMD_MainSettings_ValueChanged); };
+            this.NUD_Groupid_GB_GTUDF_MainSettings.ValueChanged += delegate { LoadItem(NUD_Groupid_GB_GTUDF_MainSettings_ValueChanged); };
 
             foreach (TabPage page in TC_MainLayout.TabPages)
                 InitPageControls(page.Text, page);

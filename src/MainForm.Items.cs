@@ -1,15 +1,18 @@
 using System;
 using System.Globalization;
+using System.Windows.Forms;
 
 namespace GV55
 {
     public partial class MainForm
     {
-        // The multi-item pages. ItemGTxxx builds a new item from the page's controls; on a control
-        // change (reserved != null) it goes into the slot the page's ID control selects, so the
-        // load handlers of MainForm.4.cs, which keep the old item while they fill the controls,
-        // are not disturbed. ReadGTxxx parses one reply line (the write command's fields) into
-        // the slot its ID names and shows it when that slot is the selected one.
+        // The multi-item pages. ItemGTxxx builds a new item from the page's controls; when the
+        // user changes one of its inputs it goes into the slot the page's ID control selects, but
+        // not when the ID control picks another slot, nor while the load handlers of
+        // MainForm.4.cs fill the controls from that slot (bLoadingItem). ReadGTxxx parses one
+        // reply line (the write command's fields) into the slot its ID names and shows it when
+        // that slot is the selected one.
+        bool bLoadingItem;
 
         private string ItemGTIOB(object reserved)
         {
@@ -22,7 +25,7 @@ namespace GV55
             item.OutputActive = CB_OutputStatus_GB_GTIOB_InputSetting.Checked;
             item.Duration = (int)NUD_Duration_GB_GTIOB_InputSetting.Value;
             item.ToggleTimes = (int)NUD_ToggleTimes_GB_GTIOB_InputSetting.Value;
-            if (reserved != null)
+            if (IsItemEdit(reserved, CB_IOBID_GB_GTIOB_InputSetting))
                 PutItem(READDATA_GTIOB_ITEM_LIST, item.IOBID, item);
             return item.ToString();
         }
@@ -39,7 +42,7 @@ namespace GV55
             item.Duration = ItemInt(f, 6);
             item.ToggleTimes = ItemInt(f, 7);
             if (PutItem(READDATA_GTIOB_ITEM_LIST, item.IOBID, item) && item.IOBID == CB_IOBID_GB_GTIOB_InputSetting.SelectedIndex)
-                CB_IOBID_GB_GTIOB_InputSetting_SelectedIndexChanged(null, null);
+                LoadItem(CB_IOBID_GB_GTIOB_InputSetting_SelectedIndexChanged);
         }
 
         private string ItemGTGEO(object reserved)
@@ -59,7 +62,7 @@ namespace GV55
             int iTrigger = COB_TriggerMode_GTGEO.SelectedIndex;
             item.TriggerMode = iTrigger == 1 ? 21 : iTrigger == 2 ? 22 : 0;
             item.TriggerReport = COB_TriggerReport_GTGEO.SelectedIndex;
-            if (reserved != null)
+            if (IsItemEdit(reserved, CB_GEOID_GB_GTGEO_GeoFenceSetting))
                 PutItem(READDATA_GTGEO_ITEM_LIST, item.GEOID, item);
             return item.ToString();
         }
@@ -80,7 +83,7 @@ namespace GV55
             item.TriggerMode = ItemInt(f, 10);
             item.TriggerReport = ItemInt(f, 11);
             if (PutItem(READDATA_GTGEO_ITEM_LIST, item.GEOID, item) && item.GEOID == CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndex)
-                CB_GEOID_GB_GTGEO_GeoFenceSetting_SelectedIndexChanged(null, null);
+                LoadItem(CB_GEOID_GB_GTGEO_GeoFenceSetting_SelectedIndexChanged);
         }
 
         private string ItemGTFFC(object reserved)
@@ -94,7 +97,7 @@ namespace GV55
             item.FRIReportMileage = (int)NUD_FRIReportMileage_GB_GTFFC_FRISettings.Value;
             item.FRIIGFReportInterval = (int)NUD_FRIIGFReportInterval_GB_GTFFC_FRISettings.Value;
             item.FRICornerRep = (int)NUD_FRICornerRep_GB_GTFFC_FRISettings.Value;
-            if (reserved != null)
+            if (IsItemEdit(reserved, CB_Priotity_GB_GTFFC_PrioritySettings))
                 PutItem(READDATA_GTFFC_ITEM_LIST, item.Priority, item);
             return item.ToString();
         }
@@ -112,7 +115,7 @@ namespace GV55
             item.FRIIGFReportInterval = ItemInt(f, 12);
             item.FRICornerRep = ItemInt(f, 14);
             if (PutItem(READDATA_GTFFC_ITEM_LIST, item.Priority, item) && item.Priority == CB_Priotity_GB_GTFFC_PrioritySettings.SelectedIndex)
-                CB_Priotity_GB_GTFFC_PrioritySettings_SelectedIndexChanged(null, null);
+                LoadItem(CB_Priotity_GB_GTFFC_PrioritySettings_SelectedIndexChanged);
         }
 
         private string ItemGTCMD(object reserved)
@@ -121,7 +124,7 @@ namespace GV55
             item.Mode = CB_Mode_GB_GTCMD_MainSettings.SelectedIndex;
             item.cmdid = (int)NUD_StoreCMDID_GB_GTCMD_MainSettings.Value;
             item.cmdstring = TB_CommandString_GB_GTCMD_MainSettings.Text;
-            if (reserved != null)
+            if (IsItemEdit(reserved, NUD_StoreCMDID_GB_GTCMD_MainSettings))
                 PutItem(READDATA_GTCMD_ITME_LIST, item.cmdid, item);
             return item.ToString();
         }
@@ -136,7 +139,7 @@ namespace GV55
             if (f.Length > 2)
                 item.cmdstring = string.Join(",", f, 2, Math.Max(1, f.Length - 6));
             if (PutItem(READDATA_GTCMD_ITME_LIST, item.cmdid, item) && item.cmdid == NUD_StoreCMDID_GB_GTCMD_MainSettings.Value)
-                NUD_StoreCMDID_GB_GTCMD_MainSettings_ValueChanged(null, null);
+                LoadItem(NUD_StoreCMDID_GB_GTCMD_MainSettings_ValueChanged);
         }
 
         private string ItemGTUDF(object reserved)
@@ -150,7 +153,7 @@ namespace GV55
             item.OutzizoMask = ItemHex(Mask(CLB_OutzizoMask_GB_GTUDF_MaskSettings, reserved));
             item.StocmdIdMask = ItemHex(Mask(CLB_StocmdIdMask_GB_GTUDF_MaskSettings, reserved));
             item.Stocmdack = CB_Stocmdack_GB_GTUDF_MainSettings.SelectedIndex;
-            if (reserved != null)
+            if (IsItemEdit(reserved, NUD_Groupid_GB_GTUDF_MainSettings))
                 PutItem(READDATA_GTUDF_ITME_LIST, item.Groupid, item);
             return item.ToString();
         }
@@ -167,7 +170,28 @@ namespace GV55
             item.StocmdIdMask = ItemHex(FieldAt(f, 6));
             item.Stocmdack = ItemInt(f, 7);
             if (PutItem(READDATA_GTUDF_ITME_LIST, item.Groupid, item) && item.Groupid == NUD_Groupid_GB_GTUDF_MainSettings.Value)
-                NUD_Groupid_GB_GTUDF_MainSettings_ValueChanged(null, null);
+                LoadItem(NUD_Groupid_GB_GTUDF_MainSettings_ValueChanged);
+        }
+
+        // A change of one of the item's inputs, made by the user.
+        bool IsItemEdit(object reserved, Control selector)
+        {
+            object[] args = reserved as object[];
+            return args != null && args[0] != selector && !bLoadingItem;
+        }
+
+        // Shows the selected slot through the selector's handler, storing nothing meanwhile.
+        void LoadItem(EventHandler load)
+        {
+            bLoadingItem = true;
+            try
+            {
+                load(null, null);
+            }
+            finally
+            {
+                bLoadingItem = false;
+            }
         }
 
         // Stores item in slot id; an ID outside the list (a bad reply, no selection) is dropped.

@@ -211,8 +211,8 @@ namespace GV55.Tests
             }
         }
 
-        // Picking an empty slot shows the defaults; the filled one keeps its own item, the preview
-        // of the page (reserved == null) stores nothing.
+        // Picking an empty slot shows the defaults and stores nothing; the filled one keeps its own
+        // item, and Send writes only the edited item, not the one that was only looked at.
         [Theory]
         [InlineData("GTIOB", 1, 2)]
         [InlineData("GTGEO", 4, 19)]
@@ -222,22 +222,34 @@ namespace GV55.Tests
         public void PickingAnEmptySlot_ShowsTheDefaults_AndTheFilledSlotKeepsItsItem(string page, int filled, int empty)
         {
             Page p = Pages[page];
-            MainForm form = OpenPage(page, "");
-            try
+            using (Tracker tracker = new Tracker())
             {
-                Assert.All(Slots(form, page), Assert.Null);
-                Set(form, p.IdControl, filled);
-                p.Fill(form, filled);
-                Set(form, p.IdControl, empty);
-                Assert.Equal(Command(page, p.Defaults(empty)), Preview(form));
-                Assert.Equal(Command(page, p.Fields(filled)), Slots(form, page)[filled].ToString());
-                Set(form, p.IdControl, filled);
-                Assert.Equal(Command(page, p.Fields(filled)), Preview(form));
-                Assert.Equal(Command(page, p.Defaults(empty)), Slots(form, page)[empty].ToString());
-            }
-            finally
-            {
-                Close(form);
+                MainForm form = OpenPage(page, tracker.Port);
+                try
+                {
+                    Assert.All(Slots(form, page), Assert.Null);
+                    Set(form, p.IdControl, filled);
+                    p.Fill(form, filled);
+                    Set(form, p.IdControl, empty);
+                    Assert.Equal(Command(page, p.Defaults(empty)), Preview(form));
+                    Assert.Equal(Command(page, p.Fields(filled)), Slots(form, page)[filled].ToString());
+                    Set(form, p.IdControl, filled);
+                    Assert.Equal(Command(page, p.Fields(filled)), Preview(form));
+                    Assert.Null(Slots(form, page)[empty]);
+                    Set(form, p.IdControl, empty);
+                    Ui.Call(form, "btnExecuteCmd_Click", null, EventArgs.Empty);
+                    string done = "Write all " + page.Substring(2) + " settings successfully";
+                    Assert.True(Ui.PumpUntil(() => Ui.Messages.Exists(m => m.StartsWith(done)), 30000), string.Join(" | ", Ui.Messages));
+                    List<string> writes = new List<string>();
+                    foreach (ListViewItem row in Ui.Get<ListView>(form, "LV_ATLog").Items)
+                        if (row.SubItems[1].Text.StartsWith("Write " + page))
+                            writes.Add(row.SubItems[1].Text);
+                    Assert.Equal(new string[] { "Write " + page + filled }, writes);
+                }
+                finally
+                {
+                    Close(form);
+                }
             }
         }
 
