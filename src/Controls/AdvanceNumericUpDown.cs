@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace GV200MT.Component
@@ -7,5 +8,11 @@ namespace GV200MT.Component
     /// </summary>
     public class AdvanceNumericUpDown : NumericUpDown
     {
+        // A typed value is taken when the box is left, as Windows does; Mono keeps only the text.
+        protected override void OnLeave(EventArgs e)
+        {
+            ValidateEditText();
+            base.OnLeave(e);
+        }
     }
 }
