@@ -312,9 +312,8 @@ namespace GV55
                     for (int i = 0; i < items.Count; i++)
                     {
                         ATCommand atc = (ATCommand)items[i].Tag;
-                        // The Command column exports Command[1], so each logged command must have
-                        // at least two entries in Command.
-                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text, atc.Command[1], atc.Status, atc.Result, atc.SendTime));
+                        // The Command column exports the command itself (SingleCommand).
+                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text, atc.SingleCommand, atc.Status, atc.Result, atc.SendTime));
                     }
                 }
                 else
@@ -325,7 +324,7 @@ namespace GV55
                     for (int i = 0; i < items.Count; i++)
                     {
                         ATCommand atc = (ATCommand)items[i].Tag;
-                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text, atc.Command[1], atc.Status, atc.Result, atc.SendTime));
+                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text, atc.SingleCommand, atc.Status, atc.Result, atc.SendTime));
                     }
                 }
 
