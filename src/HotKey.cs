@@ -22,19 +22,19 @@ namespace GV55
         [DllImport("user32.dll", EntryPoint = "UnregisterHotKey", SetLastError = true)]
         static extern bool NativeUnregisterHotKey(IntPtr hWnd, int id);
 
-        // Where user32 does not exist (Mono) there is no hot key: the calls answer false.
+        // Where user32 does not exist (Mono) the stand-in HotKeyHost (stubs/) takes the calls.
         public static bool RegisterHotKey(IntPtr hWnd, int id, KeyModifiers fsModifiers, Keys vk)
         {
             try { return NativeRegisterHotKey(hWnd, id, fsModifiers, vk); }
-            catch (DllNotFoundException) { return false; }
-            catch (EntryPointNotFoundException) { return false; }
+            catch (DllNotFoundException) { return HotKeyHost.Register(hWnd, id, fsModifiers, vk); }
+            catch (EntryPointNotFoundException) { return HotKeyHost.Register(hWnd, id, fsModifiers, vk); }
         }
 
         public static bool UnregisterHotKey(IntPtr hWnd, int id)
         {
             try { return NativeUnregisterHotKey(hWnd, id); }
-            catch (DllNotFoundException) { return false; }
-            catch (EntryPointNotFoundException) { return false; }
+            catch (DllNotFoundException) { return HotKeyHost.Unregister(hWnd, id); }
+            catch (EntryPointNotFoundException) { return HotKeyHost.Unregister(hWnd, id); }
         }
     }
 }
