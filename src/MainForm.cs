@@ -837,9 +837,10 @@ namespace GV55
                                 GVMessageBox MsgBox = new GVMessageBox("Save settings successfully", Program.SOFTWARE_NAME, true);
                                 MsgBox.ShowDialog();
                                 // After a successful GTCFG save the new password is taken from the
-                                // text box and used for later commands. IndexOf > 0 means the text
-                                // is matched only when it does not start at position 0.
-                                if (atLastCommand.Command[5].IndexOf("GTCFG") > 0)
+                                // text box, when it holds one (blank leaves the device's password
+                                // as it is), and used for later commands. IndexOf > 0 means the
+                                // text is matched only when it does not start at position 0.
+                                if (atLastCommand.Command[5].IndexOf("GTCFG") > 0 && this.TB_NewPassword_GB_GTCFG_OtherSetting.Text != "")
                                 {
                                     Program.strPassword = this.TB_NewPassword_GB_GTCFG_OtherSetting.Text;
                                     UpdateAllCommandBox("EVENT");

@@ -279,7 +279,14 @@ namespace GV55.Tests
                 {
                     ListView log = Ui.Get<ListView>(form, "LV_ATLog");
                     Assert.True(Ui.PumpUntil(() => log.Items.Count == 1 && log.Items[0].SubItems[3].Text == "OK"));
+                    // A blank New Password leaves the device's password, and the tool keeps it.
                     Ui.Call(form, "LL_GTCFG_LinkClicked", null, null);
+                    Ui.Get<TextBox>(form, "TB_DeviceName_GB_GTCFG_OtherSetting").Text = "CAR7";
+                    Ui.Call(form, "btnExecuteCmd_Click", null, null);
+                    Assert.True(Ui.PumpUntil(() => Ui.Messages.Contains("Save settings successfully"), 20000), string.Join(" | ", Ui.Messages));
+                    Assert.Equal("gv55", Program.strPassword);
+                    Ui.Call(form, "btnRead_Click", null, null);
+                    Assert.True(Ui.PumpUntil(() => Ui.Messages.Contains("Read settings successfully"), 20000), string.Join(" | ", Ui.Messages));
                     Ui.Get<TextBox>(form, "TB_NewPassword_GB_GTCFG_OtherSetting").Text = "pw2";
                     Ui.Call(form, "btnExecuteCmd_Click", null, null);
                     Assert.True(Ui.PumpUntil(() => Program.strPassword == "pw2", 20000));
