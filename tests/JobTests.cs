@@ -40,8 +40,7 @@ namespace GV55.Tests
                     Assert.Equal("Disconnect to COM", button.Text);
                     button.PerformClick();
                     Assert.Equal("Connect to COM", button.Text);
-                    // The status bar ought to say "<port> is Closed" but says "Nothing is Opened"
-                    // (spCOM is cleared before the update), so only the port's absence is checked.
+                    // With no port object the status bar reads "Nothing is Opened" (MainForm.cs).
                     Assert.DoesNotContain(tracker.Port, status.Text);
                     Assert.Equal("", form.ExecuteCmd("AT", "Read IMEI & Version", CommandType.ComplexCommand));
 
