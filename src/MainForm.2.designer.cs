@@ -1467,7 +1467,6 @@ namespace GV55
         private System.Windows.Forms.Timer TIMER_COMHangup;
         private GV200MT.Component.AdvanceNumericUpDown numericUpDown3;
         private GV200MT.Component.AdvanceNumericUpDown numericUpDown4;
-            private System.Windows.Forms.Padding Margin;
         private System.Windows.Forms.MenuStrip MS_Main;
         private System.Windows.Forms.ToolStripMenuItem startToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem TSMI_ConnectionSetting;

@@ -221,7 +221,6 @@ namespace GV55
                 case "GTHRM": ReadGTHRM(strFields); break;
                 case "GTGPJ": ReadGTGPJ(strFields); break;
                 case "GTOUT": ReadGTOUT(strFields); break;
-                case "GTRTO": ReadGTRTO(strFields); break;
                 case "GTCRA": ReadGTCRA(strFields); break;
                 case "GTPDS": ReadGTPDS(strFields); break;
                 case "GTBZA": ReadGTBZA(strFields); break;
@@ -260,9 +259,15 @@ namespace GV55
 
         static void SetMask(CheckedListBox clb, string hex)
         {
-            long mask = hex == "" ? 0 : Convert.ToInt64(hex, 16);
+            long mask = Hex(hex);
             for (int i = 0; i < clb.Items.Count; i++)
                 clb.SetItemChecked(i, (mask & (1L << i)) != 0);
+        }
+
+        // A hex field as a number; empty reads as 0.
+        static long Hex(string hex)
+        {
+            return hex == "" ? 0 : Convert.ToInt64(hex, 16);
         }
 
         static string Flag(CheckBox cb)
@@ -290,6 +295,17 @@ namespace GV55
         static string FieldAt(string[] f, int i)
         {
             return i < f.Length ? f[i] : "";
+        }
+
+        // A reply padded with empty fields to the count the page reads.
+        static string[] Pad(string[] f, int count)
+        {
+            if (f.Length >= count)
+                return f;
+            string[] padded = new string[count];
+            for (int i = 0; i < count; i++)
+                padded[i] = FieldAt(f, i);
+            return padded;
         }
 
         static void SetIndex(ComboBox cb, string field)

@@ -18,8 +18,8 @@ namespace GV55
         {
             READDATA_GTIOB_ITEM item = new READDATA_GTIOB_ITEM();
             item.IOBID = CB_IOBID_GB_GTIOB_InputSetting.SelectedIndex;
-            item.InputMask = (int)ItemHex(Mask(CLB_InputMask_GB_GTIOB_InputSetting, reserved));
-            item.TriggerMask = (int)ItemHex(Mask(CLB_TriggerMask_GB_GTIOB_InputSetting, reserved));
+            item.InputMask = (int)Hex(Mask(CLB_InputMask_GB_GTIOB_InputSetting, reserved));
+            item.TriggerMask = (int)Hex(Mask(CLB_TriggerMask_GB_GTIOB_InputSetting, reserved));
             item.SamplePeriod = (int)NUD_SamplePeriod_GB_GTIOB_InputSetting.Value;
             item.OutputID = CB_OutputID_GB_GTIOB_InputSetting.SelectedIndex;
             item.OutputActive = CB_OutputStatus_GB_GTIOB_InputSetting.Checked;
@@ -30,17 +30,17 @@ namespace GV55
             return item.ToString();
         }
 
-        private void ReadGTIOB(string[] f)
+        private void ReadGTIOB(string[] strFields)
         {
             READDATA_GTIOB_ITEM item = new READDATA_GTIOB_ITEM();
-            item.IOBID = ItemInt(f, 0);
-            item.InputMask = (int)ItemHex(FieldAt(f, 1));
-            item.TriggerMask = (int)ItemHex(FieldAt(f, 2));
-            item.SamplePeriod = ItemInt(f, 3);
-            item.OutputID = ItemInt(f, 4);
-            item.OutputActive = FieldAt(f, 5) == "1";
-            item.Duration = ItemInt(f, 6);
-            item.ToggleTimes = ItemInt(f, 7);
+            item.IOBID = ItemInt(strFields, 0);
+            item.InputMask = (int)Hex(FieldAt(strFields, 1));
+            item.TriggerMask = (int)Hex(FieldAt(strFields, 2));
+            item.SamplePeriod = ItemInt(strFields, 3);
+            item.OutputID = ItemInt(strFields, 4);
+            item.OutputActive = FieldAt(strFields, 5) == "1";
+            item.Duration = ItemInt(strFields, 6);
+            item.ToggleTimes = ItemInt(strFields, 7);
             if (PutItem(READDATA_GTIOB_ITEM_LIST, item.IOBID, item) && item.IOBID == CB_IOBID_GB_GTIOB_InputSetting.SelectedIndex)
                 LoadItem(CB_IOBID_GB_GTIOB_InputSetting_SelectedIndexChanged);
         }
@@ -67,21 +67,21 @@ namespace GV55
             return item.ToString();
         }
 
-        private void ReadGTGEO(string[] f)
+        private void ReadGTGEO(string[] strFields)
         {
             READDATA_GTGEO_ITEM item = new READDATA_GTGEO_ITEM();
-            item.GEOID = ItemInt(f, 0);
-            item.Mode = ItemInt(f, 1);
-            decimal.TryParse(FieldAt(f, 2), NumberStyles.Float, CultureInfo.InvariantCulture, out item.Longitude);
-            decimal.TryParse(FieldAt(f, 3), NumberStyles.Float, CultureInfo.InvariantCulture, out item.Latitude);
-            item.Radius = ItemInt(f, 4);
-            item.CheckInterval = ItemInt(f, 5);
-            item.OutputID = ItemInt(f, 6);
-            item.OutputStatus = FieldAt(f, 7) == "1";
-            item.Duration = ItemInt(f, 8);
-            item.ToggleTimes = ItemInt(f, 9);
-            item.TriggerMode = ItemInt(f, 10);
-            item.TriggerReport = ItemInt(f, 11);
+            item.GEOID = ItemInt(strFields, 0);
+            item.Mode = ItemInt(strFields, 1);
+            decimal.TryParse(FieldAt(strFields, 2), NumberStyles.Float, CultureInfo.InvariantCulture, out item.Longitude);
+            decimal.TryParse(FieldAt(strFields, 3), NumberStyles.Float, CultureInfo.InvariantCulture, out item.Latitude);
+            item.Radius = ItemInt(strFields, 4);
+            item.CheckInterval = ItemInt(strFields, 5);
+            item.OutputID = ItemInt(strFields, 6);
+            item.OutputStatus = FieldAt(strFields, 7) == "1";
+            item.Duration = ItemInt(strFields, 8);
+            item.ToggleTimes = ItemInt(strFields, 9);
+            item.TriggerMode = ItemInt(strFields, 10);
+            item.TriggerReport = ItemInt(strFields, 11);
             if (PutItem(READDATA_GTGEO_ITEM_LIST, item.GEOID, item) && item.GEOID == CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndex)
                 LoadItem(CB_GEOID_GB_GTGEO_GeoFenceSetting_SelectedIndexChanged);
         }
@@ -102,18 +102,18 @@ namespace GV55
             return item.ToString();
         }
 
-        private void ReadGTFFC(string[] f)
+        private void ReadGTFFC(string[] strFields)
         {
-            // Fields 4-9 (f[3..8]), 14 and 16-19 are reserved.
+            // Fields 4-9 (strFields[3..8]), 14 and 16-19 are reserved.
             READDATA_GTFFC_ITEM item = new READDATA_GTFFC_ITEM();
-            item.Priority = ItemInt(f, 0);
-            item.Mode = ItemInt(f, 1);
-            item.FRIMode = ItemInt(f, 2);
-            item.FRIIGNReportInterval = ItemInt(f, 9);
-            item.FRIReportDistance = ItemInt(f, 10);
-            item.FRIReportMileage = ItemInt(f, 11);
-            item.FRIIGFReportInterval = ItemInt(f, 12);
-            item.FRICornerRep = ItemInt(f, 14);
+            item.Priority = ItemInt(strFields, 0);
+            item.Mode = ItemInt(strFields, 1);
+            item.FRIMode = ItemInt(strFields, 2);
+            item.FRIIGNReportInterval = ItemInt(strFields, 9);
+            item.FRIReportDistance = ItemInt(strFields, 10);
+            item.FRIReportMileage = ItemInt(strFields, 11);
+            item.FRIIGFReportInterval = ItemInt(strFields, 12);
+            item.FRICornerRep = ItemInt(strFields, 14);
             if (PutItem(READDATA_GTFFC_ITEM_LIST, item.Priority, item) && item.Priority == CB_Priotity_GB_GTFFC_PrioritySettings.SelectedIndex)
                 LoadItem(CB_Priotity_GB_GTFFC_PrioritySettings_SelectedIndexChanged);
         }
@@ -129,15 +129,15 @@ namespace GV55
             return item.ToString();
         }
 
-        private void ReadGTCMD(string[] f)
+        private void ReadGTCMD(string[] strFields)
         {
             READDATA_GTCMD_ITME item = new READDATA_GTCMD_ITME();
-            item.Mode = ItemInt(f, 0);
-            item.cmdid = ItemInt(f, 1);
+            item.Mode = ItemInt(strFields, 0);
+            item.cmdid = ItemInt(strFields, 1);
             // The command string may hold commas of its own: it is all between the ID and the 4
             // reserved fields.
-            if (f.Length > 2)
-                item.cmdstring = string.Join(",", f, 2, Math.Max(1, f.Length - 6));
+            if (strFields.Length > 2)
+                item.cmdstring = string.Join(",", strFields, 2, Math.Max(1, strFields.Length - 6));
             if (PutItem(READDATA_GTCMD_ITME_LIST, item.cmdid, item) && item.cmdid == NUD_StoreCMDID_GB_GTCMD_MainSettings.Value)
                 LoadItem(NUD_StoreCMDID_GB_GTCMD_MainSettings_ValueChanged);
         }
@@ -147,28 +147,28 @@ namespace GV55
             READDATA_GTUDF_ITME item = new READDATA_GTUDF_ITME();
             item.Mode = CB_Mode_GB_GTUDF_MainSettings.SelectedIndex;
             item.Groupid = (int)NUD_Groupid_GB_GTUDF_MainSettings.Value;
-            item.InputIdMask = ItemHex(Mask(CLB_InputIdMask_GB_GTUDF_MaskSettings, reserved));
+            item.InputIdMask = Hex(Mask(CLB_InputIdMask_GB_GTUDF_MaskSettings, reserved));
             item.Debouncetime = (int)NUD_Debouncetime_GB_GTUDF_MainSettings.Value;
-            item.InzizoMask = ItemHex(Mask(CLB_InzizoMask_GB_GTUDF_MaskSettings, reserved));
-            item.OutzizoMask = ItemHex(Mask(CLB_OutzizoMask_GB_GTUDF_MaskSettings, reserved));
-            item.StocmdIdMask = ItemHex(Mask(CLB_StocmdIdMask_GB_GTUDF_MaskSettings, reserved));
+            item.InzizoMask = Hex(Mask(CLB_InzizoMask_GB_GTUDF_MaskSettings, reserved));
+            item.OutzizoMask = Hex(Mask(CLB_OutzizoMask_GB_GTUDF_MaskSettings, reserved));
+            item.StocmdIdMask = Hex(Mask(CLB_StocmdIdMask_GB_GTUDF_MaskSettings, reserved));
             item.Stocmdack = CB_Stocmdack_GB_GTUDF_MainSettings.SelectedIndex;
             if (IsItemEdit(reserved, NUD_Groupid_GB_GTUDF_MainSettings))
                 PutItem(READDATA_GTUDF_ITME_LIST, item.Groupid, item);
             return item.ToString();
         }
 
-        private void ReadGTUDF(string[] f)
+        private void ReadGTUDF(string[] strFields)
         {
             READDATA_GTUDF_ITME item = new READDATA_GTUDF_ITME();
-            item.Mode = ItemInt(f, 0);
-            item.Groupid = ItemInt(f, 1);
-            item.InputIdMask = ItemHex(FieldAt(f, 2));
-            item.Debouncetime = ItemInt(f, 3);
-            item.InzizoMask = ItemHex(FieldAt(f, 4));
-            item.OutzizoMask = ItemHex(FieldAt(f, 5));
-            item.StocmdIdMask = ItemHex(FieldAt(f, 6));
-            item.Stocmdack = ItemInt(f, 7);
+            item.Mode = ItemInt(strFields, 0);
+            item.Groupid = ItemInt(strFields, 1);
+            item.InputIdMask = Hex(FieldAt(strFields, 2));
+            item.Debouncetime = ItemInt(strFields, 3);
+            item.InzizoMask = Hex(FieldAt(strFields, 4));
+            item.OutzizoMask = Hex(FieldAt(strFields, 5));
+            item.StocmdIdMask = Hex(FieldAt(strFields, 6));
+            item.Stocmdack = ItemInt(strFields, 7);
             if (PutItem(READDATA_GTUDF_ITME_LIST, item.Groupid, item) && item.Groupid == NUD_Groupid_GB_GTUDF_MainSettings.Value)
                 LoadItem(NUD_Groupid_GB_GTUDF_MainSettings_ValueChanged);
         }
@@ -204,17 +204,10 @@ namespace GV55
         }
 
         // A missing or malformed number reads as 0.
-        static int ItemInt(string[] f, int i)
+        static int ItemInt(string[] strFields, int i)
         {
             int value;
-            int.TryParse(FieldAt(f, i), NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
-            return value;
-        }
-
-        static long ItemHex(string field)
-        {
-            long value;
-            long.TryParse(field, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out value);
+            int.TryParse(FieldAt(strFields, i), NumberStyles.Integer, CultureInfo.InvariantCulture, out value);
             return value;
         }
     }

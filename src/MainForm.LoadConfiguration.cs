@@ -45,7 +45,6 @@ namespace GV55
         private bool LoadConfiguration(string strPath)
         {
             XmlDocument doc = new XmlDocument();
-            doc.XmlResolver = null;
             try
             {
                 doc.Load(strPath);
@@ -112,7 +111,12 @@ namespace GV55
                 "EnableThisInput_2", CB_EnableThisInput_2_GB_GTDIS_InputSetting, "DebounceTime_2", NUD_DebounceTime_2_GB_GTDIS_InputSetting,
                 "ValidityTime", NUM_ValidityTime1_GTDIS_Input1);
             XmlElement tma = Cmd(root, "GTTMA");
-            LoadValues(tma, "Sign", delegate(string[] v) { CB_Sign_GB_GTTMA_BasicSetting.SelectedIndex = v[0] == "+" ? 0 : v[0] == "-" ? 1 : throw new FormatException(v[0]); });
+            LoadValues(tma, "Sign", delegate(string[] v)
+            {
+                if (v[0] != "+" && v[0] != "-")
+                    throw new FormatException(v[0]);
+                CB_Sign_GB_GTTMA_BasicSetting.SelectedIndex = v[0] == "+" ? 0 : 1;
+            });
             LoadControls(tma, "HourOffset", NUD_HourOffset_GB_GTTMA_BasicSetting, "MinuteOffset", NUD_MinuteOffset_GB_GTTMA_BasicSetting,
                 "DaylightSaving", CB_DaylightSaving_GB_GTTMA_BasicSetting, "UTCTime", TB_UTCTime_GB_GTTMA_BasicSetting);
             LoadControls(Cmd(root, "GTFRI"), "Mode", CB_Mode_GB_GTFRI_BasicSetting, "DiscardNoFix", CB_DiscardNoFix_GB_GTFRI_OtherSetting,
@@ -179,7 +183,7 @@ namespace GV55
             LoadControls(wlt, "CallFilter", CB_CallFilter_GB_GTWLT_MainSetting, "StartIndex", NUD_StartIndex_GB_GTWLT_MainSetting,
                 "EndIndex", NUD_EndIndex_GB_GTWLT_MainSetting);
             for (int n = 1; n <= 10; n++)
-                LoadControls(wlt, "PhoneNumberList" + n, TP_GTWLT.Controls.Find("TB_PhoneNumber" + n + "_GB_GTHMC_PhoneNumberListSetting", true)[0]);
+                LoadControls(wlt, "PhoneNumberList" + n, WltPhoneNumber(n));
             LoadControls(Cmd(root, "GTHRM"), "ACKMask", CLB_ACKMask_GB_GTHRM_MaskSettings, "ResponseMask", CLB_ResponseMask_GB_GTHRM_MaskSettings,
                 "EventMask", CLB_EventMask_GB_GTHRM_MaskSettings, "InformationMask", CLB_InformationMask_GB_GTHRM_MaskSettings,
                 "HBDMask", CLB_HBDMask_GB_GTHRM_MaskSettings, "CRDMask", CLB_CRDMask_GB_GTHRM_MaskSettings);
@@ -352,7 +356,7 @@ namespace GV55
             {
                 set(values);
             }
-            catch (Exception Exp) when (Exp is FormatException || Exp is OverflowException || Exp is ArgumentException)
+            catch (Exception)
             {
                 lstNotLoaded.Add(cmd.GetAttribute("Type") + " " + strNames);
             }
@@ -385,7 +389,12 @@ namespace GV55
         // A combo saved by its selected item's text.
         void LoadItemText(XmlElement cmd, string strName, ComboBox cb)
         {
-            LoadValues(cmd, strName, delegate(string[] v) { cb.SelectedItem = cb.Items.Contains(v[0]) ? v[0] : throw new FormatException(v[0]); });
+            LoadValues(cmd, strName, delegate(string[] v)
+            {
+                if (!cb.Items.Contains(v[0]))
+                    throw new FormatException(v[0]);
+                cb.SelectedItem = v[0];
+            });
         }
 
         // The save writes an empty slot with fixed values; those values load back as the empty slot.

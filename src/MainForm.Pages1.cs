@@ -7,7 +7,7 @@ namespace GV55
     public partial class MainForm
     {
         // Each FieldsGTxxx lists the page's write fields in protocol order ("" is a reserved field);
-        // each ReadGTxxx applies a reply with the same fields and ignores one too short to hold them.
+        // each ReadGTxxx applies a reply with the same fields, missing trailing fields read as empty.
 
         private string FieldsGTBSI(object reserved)
         {
@@ -20,13 +20,12 @@ namespace GV55
             });
         }
 
-        private void ReadGTBSI(string[] f)
+        private void ReadGTBSI(string[] strFields)
         {
-            if (f.Length < 3)
-                return;
-            TB_APN_GB_GTBSI_GPRSSetting.Text = f[0];
-            TB_APNUserName_GB_GTBSI_GPRSSetting.Text = f[1];
-            TB_APNPassword_GB_GTBSI_GPRSSetting.Text = f[2];
+            strFields = Pad(strFields, 3);
+            TB_APN_GB_GTBSI_GPRSSetting.Text = strFields[0];
+            TB_APNUserName_GB_GTBSI_GPRSSetting.Text = strFields[1];
+            TB_APNPassword_GB_GTBSI_GPRSSetting.Text = strFields[2];
         }
 
         private string FieldsGTSRI(object reserved)
@@ -49,21 +48,20 @@ namespace GV55
             });
         }
 
-        private void ReadGTSRI(string[] f)
+        private void ReadGTSRI(string[] strFields)
         {
-            if (f.Length < 12)
-                return;
-            SetIndex(CB_ReportMode_GB_GTSRI_BasicSetting, f[0]);
-            SetIndex(CB_BufferMode_GB_GTSRI_OtherSetting, f[2]);
-            TB_MainServerIP_GB_GTSRI_BackendServerSetting.Text = f[3];
-            SetNumber(NUD_MainServerPort_GB_GTSRI_BackendServerSetting, f[4]);
-            IPC_BackupServerIP_GB_GTSRI_BackendServerSetting.Text = f[5];
-            SetNumber(NUD_BackupServerPort_GB_GTSRI_BackendServerSetting, f[6]);
-            TB_SMSGateway_GB_GTSRI_OtherSetting.Text = f[7];
-            SetNumber(NUD_HeartbeatInterval_GB_GTSRI_OtherSetting, f[8]);
-            SetFlag(CB_SACKEnable_GB_GTSRI_OtherSetting, f[9]);
-            SetIndex(CB_ProtocolFormat_GB_GTSRI_OtherSetting, f[10]);
-            SetFlag(CB_SMSACKEnable_GB_GTSRI_BackendServerSetting, f[11]);
+            strFields = Pad(strFields, 12);
+            SetIndex(CB_ReportMode_GB_GTSRI_BasicSetting, strFields[0]);
+            SetIndex(CB_BufferMode_GB_GTSRI_OtherSetting, strFields[2]);
+            TB_MainServerIP_GB_GTSRI_BackendServerSetting.Text = strFields[3];
+            SetNumber(NUD_MainServerPort_GB_GTSRI_BackendServerSetting, strFields[4]);
+            IPC_BackupServerIP_GB_GTSRI_BackendServerSetting.Text = strFields[5];
+            SetNumber(NUD_BackupServerPort_GB_GTSRI_BackendServerSetting, strFields[6]);
+            TB_SMSGateway_GB_GTSRI_OtherSetting.Text = strFields[7];
+            SetNumber(NUD_HeartbeatInterval_GB_GTSRI_OtherSetting, strFields[8]);
+            SetFlag(CB_SACKEnable_GB_GTSRI_OtherSetting, strFields[9]);
+            SetIndex(CB_ProtocolFormat_GB_GTSRI_OtherSetting, strFields[10]);
+            SetFlag(CB_SMSACKEnable_GB_GTSRI_BackendServerSetting, strFields[11]);
         }
 
         private string FieldsGTQSS(object reserved)
@@ -88,23 +86,22 @@ namespace GV55
             });
         }
 
-        private void ReadGTQSS(string[] f)
+        private void ReadGTQSS(string[] strFields)
         {
-            if (f.Length < 14)
-                return;
-            TB_APN_GB_GTQSS_GPRSSetting.Text = f[0];
-            TB_APNUserName_GB_GTQSS_GPRSSetting.Text = f[1];
-            TB_APNPassword_GB_GTQSS_GPRSSetting.Text = f[2];
-            SetIndex(CB_ReportMode_GB_GTQSS_BasicSetting, f[3]);
-            SetIndex(CB_BufferMode_GB_GTQSS_OtherSetting, f[5]);
-            TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text = f[6];
-            SetNumber(NUD_MainServerPort_GB_GTQSS_BackendServerSetting, f[7]);
-            IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Text = f[8];
-            SetNumber(NUD_BackupServerPort_GB_GTQSS_BackendServerSetting, f[9]);
-            TB_SMSGateway_GB_GTQSS_OtherSetting.Text = f[10];
-            SetNumber(NUD_HeartbeatInterval_GB_GTQSS_OtherSetting, f[11]);
-            SetFlag(CB_SACKEnable_GB_GTQSS_OtherSetting, f[12]);
-            SetIndex(CB_ProtocolFormat_GB_GTQSS_OtherSetting, f[13]);
+            strFields = Pad(strFields, 14);
+            TB_APN_GB_GTQSS_GPRSSetting.Text = strFields[0];
+            TB_APNUserName_GB_GTQSS_GPRSSetting.Text = strFields[1];
+            TB_APNPassword_GB_GTQSS_GPRSSetting.Text = strFields[2];
+            SetIndex(CB_ReportMode_GB_GTQSS_BasicSetting, strFields[3]);
+            SetIndex(CB_BufferMode_GB_GTQSS_OtherSetting, strFields[5]);
+            TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text = strFields[6];
+            SetNumber(NUD_MainServerPort_GB_GTQSS_BackendServerSetting, strFields[7]);
+            IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Text = strFields[8];
+            SetNumber(NUD_BackupServerPort_GB_GTQSS_BackendServerSetting, strFields[9]);
+            TB_SMSGateway_GB_GTQSS_OtherSetting.Text = strFields[10];
+            SetNumber(NUD_HeartbeatInterval_GB_GTQSS_OtherSetting, strFields[11]);
+            SetFlag(CB_SACKEnable_GB_GTQSS_OtherSetting, strFields[12]);
+            SetIndex(CB_ProtocolFormat_GB_GTQSS_OtherSetting, strFields[13]);
         }
 
         private string FieldsGTCFG(object reserved)
@@ -139,31 +136,30 @@ namespace GV55
             });
         }
 
-        private void ReadGTCFG(string[] f)
+        private void ReadGTCFG(string[] strFields)
         {
-            if (f.Length < 20)
-                return;
-            TB_NewPassword_GB_GTCFG_OtherSetting.Text = f[0];
-            TB_DeviceName_GB_GTCFG_OtherSetting.Text = f[1];
-            SetFlag(CB_ODOEnable_GB_GTCFG_OdographSetting, f[2]);
-            SetNumber(NUD_ODOInitialMileage_GB_GTCFG_OdographSetting, f[3]);
-            SetMask(CLB_ReportCompositionMask_GB_GTCFG_MaskSetting, f[6]);
-            SetIndex(CB_PowerSavingEnable_GB_GTCFG_BooleanSetting, f[7]);
-            SetMask(CLB_EventMask_GB_GTCFG_MaskSetting, f[9]);
-            SetFlag(CB_LEDOn_GB_GTCFG_BooleanSetting, f[11]);
-            SetFlag(CB_InfoReportEnable_GB_GTCFG_OtherSetting, f[12]);
-            SetNumber(NUD_InfoReportInterval_GB_GTCFG_OtherSetting, f[13]);
-            SetIndex(CB_LocationByCall_CB_GTCFG_OtherFunctionSettings, f[14]);
-            SetMask(CLB_FeatureSwitchMask_GB_GTCFG_MaskSetting, f[15]);
-            SetIndex(CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting, f[16]);
-            SetFlag(CB_AgpsMode_GB_GTCFG_BooleanSetting, f[17]);
-            if (f[18] != "")
+            strFields = Pad(strFields, 20);
+            TB_NewPassword_GB_GTCFG_OtherSetting.Text = strFields[0];
+            TB_DeviceName_GB_GTCFG_OtherSetting.Text = strFields[1];
+            SetFlag(CB_ODOEnable_GB_GTCFG_OdographSetting, strFields[2]);
+            SetNumber(NUD_ODOInitialMileage_GB_GTCFG_OdographSetting, strFields[3]);
+            SetMask(CLB_ReportCompositionMask_GB_GTCFG_MaskSetting, strFields[6]);
+            SetIndex(CB_PowerSavingEnable_GB_GTCFG_BooleanSetting, strFields[7]);
+            SetMask(CLB_EventMask_GB_GTCFG_MaskSetting, strFields[9]);
+            SetFlag(CB_LEDOn_GB_GTCFG_BooleanSetting, strFields[11]);
+            SetFlag(CB_InfoReportEnable_GB_GTCFG_OtherSetting, strFields[12]);
+            SetNumber(NUD_InfoReportInterval_GB_GTCFG_OtherSetting, strFields[13]);
+            SetIndex(CB_LocationByCall_CB_GTCFG_OtherFunctionSettings, strFields[14]);
+            SetMask(CLB_FeatureSwitchMask_GB_GTCFG_MaskSetting, strFields[15]);
+            SetIndex(CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting, strFields[16]);
+            SetFlag(CB_AgpsMode_GB_GTCFG_BooleanSetting, strFields[17]);
+            if (strFields[18] != "")
             {
-                long gsmReport = Convert.ToInt64(f[18], 16);
+                long gsmReport = Convert.ToInt64(strFields[18], 16);
                 CB_GSMReport_GB_GTCFG_MaskSetting.SelectedIndex = (int)(gsmReport >> 14) & 3;
                 SetMask(CLB_GSMReport_GB_GTCFG_MaskSetting, (gsmReport & 0x3FFF).ToString("X"));
             }
-            SetNumber(NUD_GPSLostTime_GB_GTCFG_OtherFunctionSettings, f[19]);
+            SetNumber(NUD_GPSLostTime_GB_GTCFG_OtherFunctionSettings, strFields[19]);
         }
 
         private string FieldsGTPIN(object reserved)
@@ -176,12 +172,11 @@ namespace GV55
             });
         }
 
-        private void ReadGTPIN(string[] f)
+        private void ReadGTPIN(string[] strFields)
         {
-            if (f.Length < 2)
-                return;
-            SetFlag(CB_EnableAutoUnlockPIN_GB_GTPIN_BasicSetting, f[0]);
-            TB_PIN_GB_GTPIN_BasicSetting.Text = f[1];
+            strFields = Pad(strFields, 2);
+            SetFlag(CB_EnableAutoUnlockPIN_GB_GTPIN_BasicSetting, strFields[0]);
+            TB_PIN_GB_GTPIN_BasicSetting.Text = strFields[1];
         }
 
         private string FieldsGTTMA(object reserved)
@@ -197,16 +192,15 @@ namespace GV55
             });
         }
 
-        private void ReadGTTMA(string[] f)
+        private void ReadGTTMA(string[] strFields)
         {
-            if (f.Length < 5)
-                return;
-            if (f[0] != "")
-                CB_Sign_GB_GTTMA_BasicSetting.SelectedIndex = f[0] == "+" ? 0 : 1;
-            SetNumber(NUD_HourOffset_GB_GTTMA_BasicSetting, f[1]);
-            SetNumber(NUD_MinuteOffset_GB_GTTMA_BasicSetting, f[2]);
-            SetFlag(CB_DaylightSaving_GB_GTTMA_BasicSetting, f[3]);
-            TB_UTCTime_GB_GTTMA_BasicSetting.Text = f[4];
+            strFields = Pad(strFields, 5);
+            if (strFields[0] != "")
+                CB_Sign_GB_GTTMA_BasicSetting.SelectedIndex = strFields[0] == "+" ? 0 : 1;
+            SetNumber(NUD_HourOffset_GB_GTTMA_BasicSetting, strFields[1]);
+            SetNumber(NUD_MinuteOffset_GB_GTTMA_BasicSetting, strFields[2]);
+            SetFlag(CB_DaylightSaving_GB_GTTMA_BasicSetting, strFields[3]);
+            TB_UTCTime_GB_GTTMA_BasicSetting.Text = strFields[4];
         }
 
         private string FieldsGTDOG(object reserved)
@@ -228,20 +222,19 @@ namespace GV55
             });
         }
 
-        private void ReadGTDOG(string[] f)
+        private void ReadGTDOG(string[] strFields)
         {
-            if (f.Length < 10)
-                return;
-            SetIndex(CB_Mode_GB_GTDOG_BasicSetting, f[0]);
-            SetNumber(NUD_IgnitionFrequency_GB_GTDOG_BasicSetting, f[1]);
-            SetNumber(NUD_Interval_GB_GTDOG_BasicSetting, f[2]);
-            TB_Time_GB_GTDOG_BasicSetting.Text = f[3];
-            SetFlag(CB_ReportBeforeReboot_GB_GTDOG_OtherSetting, f[5]);
-            int iInput = CB_InputID_GB_GTDOG_OtherSetting.Items.IndexOf(f[6]);
+            strFields = Pad(strFields, 10);
+            SetIndex(CB_Mode_GB_GTDOG_BasicSetting, strFields[0]);
+            SetNumber(NUD_IgnitionFrequency_GB_GTDOG_BasicSetting, strFields[1]);
+            SetNumber(NUD_Interval_GB_GTDOG_BasicSetting, strFields[2]);
+            TB_Time_GB_GTDOG_BasicSetting.Text = strFields[3];
+            SetFlag(CB_ReportBeforeReboot_GB_GTDOG_OtherSetting, strFields[5]);
+            int iInput = CB_InputID_GB_GTDOG_OtherSetting.Items.IndexOf(strFields[6]);
             if (iInput >= 0)
                 CB_InputID_GB_GTDOG_OtherSetting.SelectedIndex = iInput;
-            SetNumber(NUD_GSMInterval_GB_GTDOG_OtherSetting, f[8]);
-            SetNumber(NUD_PDPInterval_GB_GTDOG_OtherSetting, f[9]);
+            SetNumber(NUD_GSMInterval_GB_GTDOG_OtherSetting, strFields[8]);
+            SetNumber(NUD_PDPInterval_GB_GTDOG_OtherSetting, strFields[9]);
         }
     }
 }

@@ -21,23 +21,23 @@ namespace GV55
                 Number(NUD_Mileage_GB_GTFRI_MileageSetting),
                 "",
                 Number(NUD_CornerReport_GB_GTFRI_OtherSetting),
-                Number(NUD_IGFReportInterval_GB_GTFRI_OtherSetting) }) + new string(',', 4);
+                Number(NUD_IGFReportInterval_GB_GTFRI_OtherSetting),
+                "", "", "", "" });
         }
 
-        private void ReadGTFRI(string[] f)
+        private void ReadGTFRI(string[] strFields)
         {
-            if (f.Length < 13)
-                return;
-            SetIndex(CB_Mode_GB_GTFRI_BasicSetting, f[0]);
-            SetFlag(CB_DiscardNoFix_GB_GTFRI_OtherSetting, f[1]);
-            SetFlag(CB_PeriodEnable_GB_GTFRI_OtherSetting, f[3]);
-            TB_StartTime_GB_GTFRI_BasicSetting.Text = f[4];
-            TB_EndTime_GB_GTFRI_BasicSetting.Text = f[5];
-            SetNumber(NUD_SendInterval_GB_GTFRI_BasicSetting, f[7]);
-            SetNumber(NUD_Distance_GB_GTFRI_MileageSetting, f[8]);
-            SetNumber(NUD_Mileage_GB_GTFRI_MileageSetting, f[9]);
-            SetNumber(NUD_CornerReport_GB_GTFRI_OtherSetting, f[11]);
-            SetNumber(NUD_IGFReportInterval_GB_GTFRI_OtherSetting, f[12]);
+            strFields = Pad(strFields, 13);
+            SetIndex(CB_Mode_GB_GTFRI_BasicSetting, strFields[0]);
+            SetFlag(CB_DiscardNoFix_GB_GTFRI_OtherSetting, strFields[1]);
+            SetFlag(CB_PeriodEnable_GB_GTFRI_OtherSetting, strFields[3]);
+            TB_StartTime_GB_GTFRI_BasicSetting.Text = strFields[4];
+            TB_EndTime_GB_GTFRI_BasicSetting.Text = strFields[5];
+            SetNumber(NUD_SendInterval_GB_GTFRI_BasicSetting, strFields[7]);
+            SetNumber(NUD_Distance_GB_GTFRI_MileageSetting, strFields[8]);
+            SetNumber(NUD_Mileage_GB_GTFRI_MileageSetting, strFields[9]);
+            SetNumber(NUD_CornerReport_GB_GTFRI_OtherSetting, strFields[11]);
+            SetNumber(NUD_IGFReportInterval_GB_GTFRI_OtherSetting, strFields[12]);
         }
 
         private string FieldsGTOWH(object reserved)
@@ -56,24 +56,24 @@ namespace GV55
                 CB_OutputID_GB_GTOWH_IOSetting.SelectedIndex.ToString(),
                 Flag(CB_OutputStatus_GB_GTOWH_IOSetting),
                 Number(NUD_Duration_GB_GTOWH_IOSetting),
-                Number(NUD_ToggleTimes_GB_GTOWH_IOSetting) }) + new string(',', 4);
+                Number(NUD_ToggleTimes_GB_GTOWH_IOSetting),
+                "", "", "", "" });
         }
 
-        private void ReadGTOWH(string[] f)
+        private void ReadGTOWH(string[] strFields)
         {
-            if (f.Length < 13)
-                return;
-            SetIndex(CB_Mode_GB_GTOWH_BasicSetting, f[0]);
-            SetMask(CLB_DayOfWork_GB_GTOWH_BasicSetting, f[1]);
-            TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text = f[2];
-            TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text = f[3];
-            TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text = f[4];
-            TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text = f[5];
-            CB_DigitalInputID_GB_GTOWH_IOSetting.SelectedItem = f[8];
-            SetIndex(CB_OutputID_GB_GTOWH_IOSetting, f[9]);
-            SetFlag(CB_OutputStatus_GB_GTOWH_IOSetting, f[10]);
-            SetNumber(NUD_Duration_GB_GTOWH_IOSetting, f[11]);
-            SetNumber(NUD_ToggleTimes_GB_GTOWH_IOSetting, f[12]);
+            strFields = Pad(strFields, 13);
+            SetIndex(CB_Mode_GB_GTOWH_BasicSetting, strFields[0]);
+            SetMask(CLB_DayOfWork_GB_GTOWH_BasicSetting, strFields[1]);
+            TB_WorkingHoursStart1_GB_GTOWH_BasicSetting.Text = strFields[2];
+            TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text = strFields[3];
+            TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text = strFields[4];
+            TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text = strFields[5];
+            CB_DigitalInputID_GB_GTOWH_IOSetting.SelectedItem = strFields[8];
+            SetIndex(CB_OutputID_GB_GTOWH_IOSetting, strFields[9]);
+            SetFlag(CB_OutputStatus_GB_GTOWH_IOSetting, strFields[10]);
+            SetNumber(NUD_Duration_GB_GTOWH_IOSetting, strFields[11]);
+            SetNumber(NUD_ToggleTimes_GB_GTOWH_IOSetting, strFields[12]);
         }
 
         private string FieldsGTTOW(object reserved)
@@ -90,24 +90,24 @@ namespace GV55
                 Number(NUD_TowOutputToggleTimes_GB_GTTOW_OutputSetting),
                 Number(NUD_RestDuration_GB_GTTOW_OtherSetting),
                 Number(NUD_MotionDuration_GB_GTTOW_OtherSetting),
-                Convert.ToString(CB_MotionThreshold_GB_GTTOW_OtherSetting.SelectedItem) }) + new string(',', 8);
+                Convert.ToString(CB_MotionThreshold_GB_GTTOW_OtherSetting.SelectedItem),
+                "", "", "", "", "", "", "", "" });
         }
 
-        private void ReadGTTOW(string[] f)
+        private void ReadGTTOW(string[] strFields)
         {
-            if (f.Length < 11)
-                return;
-            SetFlag(CB_TowEnable_GB_GTTOW_BasicSetting, f[0]);
-            SetNumber(NUD_EngineOfftoTow_GB_GTTOW_BasicSetting, f[1]);
-            SetNumber(NUD_FakeTowDelay_GB_GTTOW_BasicSetting, f[2]);
-            SetNumber(NUD_TowInterval_GB_GTTOW_BasicSetting, f[3]);
-            SetIndex(CB_TowOutputID_GB_GTTOW_OutputSetting, f[4]);
-            SetFlag(CB_TowOutputStatus_GB_GTTOW_OutputSetting, f[5]);
-            SetNumber(NUD_TowOutputDuration_GB_GTTOW_OutputSetting, f[6]);
-            SetNumber(NUD_TowOutputToggleTimes_GB_GTTOW_OutputSetting, f[7]);
-            SetNumber(NUD_RestDuration_GB_GTTOW_OtherSetting, f[8]);
-            SetNumber(NUD_MotionDuration_GB_GTTOW_OtherSetting, f[9]);
-            CB_MotionThreshold_GB_GTTOW_OtherSetting.SelectedItem = f[10];
+            strFields = Pad(strFields, 11);
+            SetFlag(CB_TowEnable_GB_GTTOW_BasicSetting, strFields[0]);
+            SetNumber(NUD_EngineOfftoTow_GB_GTTOW_BasicSetting, strFields[1]);
+            SetNumber(NUD_FakeTowDelay_GB_GTTOW_BasicSetting, strFields[2]);
+            SetNumber(NUD_TowInterval_GB_GTTOW_BasicSetting, strFields[3]);
+            SetIndex(CB_TowOutputID_GB_GTTOW_OutputSetting, strFields[4]);
+            SetFlag(CB_TowOutputStatus_GB_GTTOW_OutputSetting, strFields[5]);
+            SetNumber(NUD_TowOutputDuration_GB_GTTOW_OutputSetting, strFields[6]);
+            SetNumber(NUD_TowOutputToggleTimes_GB_GTTOW_OutputSetting, strFields[7]);
+            SetNumber(NUD_RestDuration_GB_GTTOW_OtherSetting, strFields[8]);
+            SetNumber(NUD_MotionDuration_GB_GTTOW_OtherSetting, strFields[9]);
+            CB_MotionThreshold_GB_GTTOW_OtherSetting.SelectedItem = strFields[10];
         }
 
         private string FieldsGTSPD(object reserved)
@@ -122,22 +122,22 @@ namespace GV55
                 CB_OutputID_GB_GTSPD_OutputSetting.SelectedIndex.ToString(),
                 Flag(CB_OutputStatus_GB_GTSPD_OutputSetting),
                 Number(NUD_Duration_GB_GTSPD_OutputSetting),
-                Number(NUD_ToggleTimes_GB_GTSPD_OutputSetting) }) + new string(',', 11);
+                Number(NUD_ToggleTimes_GB_GTSPD_OutputSetting),
+                "", "", "", "", "", "", "", "", "", "", "" });
         }
 
-        private void ReadGTSPD(string[] f)
+        private void ReadGTSPD(string[] strFields)
         {
-            if (f.Length < 9)
-                return;
-            SetIndex(CB_Mode_GB_GTSPD_BasicSetting, f[0]);
-            SetNumber(NUD_MinSpeed_GB_GTSPD_BasicSetting, f[1]);
-            SetNumber(NUD_MaxSpeed_GB_GTSPD_BasicSetting, f[2]);
-            SetNumber(NUD_Duration_GB_GTSPD_BasicSetting, f[3]);
-            SetNumber(NUD_SendInterval_GB_GTSPD_BasicSetting, f[4]);
-            SetIndex(CB_OutputID_GB_GTSPD_OutputSetting, f[5]);
-            SetFlag(CB_OutputStatus_GB_GTSPD_OutputSetting, f[6]);
-            SetNumber(NUD_Duration_GB_GTSPD_OutputSetting, f[7]);
-            SetNumber(NUD_ToggleTimes_GB_GTSPD_OutputSetting, f[8]);
+            strFields = Pad(strFields, 9);
+            SetIndex(CB_Mode_GB_GTSPD_BasicSetting, strFields[0]);
+            SetNumber(NUD_MinSpeed_GB_GTSPD_BasicSetting, strFields[1]);
+            SetNumber(NUD_MaxSpeed_GB_GTSPD_BasicSetting, strFields[2]);
+            SetNumber(NUD_Duration_GB_GTSPD_BasicSetting, strFields[3]);
+            SetNumber(NUD_SendInterval_GB_GTSPD_BasicSetting, strFields[4]);
+            SetIndex(CB_OutputID_GB_GTSPD_OutputSetting, strFields[5]);
+            SetFlag(CB_OutputStatus_GB_GTSPD_OutputSetting, strFields[6]);
+            SetNumber(NUD_Duration_GB_GTSPD_OutputSetting, strFields[7]);
+            SetNumber(NUD_ToggleTimes_GB_GTSPD_OutputSetting, strFields[8]);
         }
 
         private string FieldsGTSOS(object reserved)
@@ -150,20 +150,20 @@ namespace GV55
                 CB_OutputID_GB_GTSOS_OutputSetting.SelectedIndex.ToString(),
                 Flag(CB_OutputStatus_GB_GTSOS_OutputSetting),
                 Number(NUD_Duration_GB_GTSOS_OutputSetting),
-                Number(NUD_ToggleTimes_GB_GTSOS_OutputSetting) }) + new string(',', 4);
+                Number(NUD_ToggleTimes_GB_GTSOS_OutputSetting),
+                "", "", "", "" });
         }
 
-        private void ReadGTSOS(string[] f)
+        private void ReadGTSOS(string[] strFields)
         {
-            if (f.Length < 7)
-                return;
-            SetIndex(CB_Mode_GB_GTSOS_BasicSetting, f[0]);
-            CB_DigitalInputID_GB_GTSOS_BasicSetting.SelectedItem = f[1];
-            TB_SOSNumber_GB_GTSOS_BasicSetting.Text = f[2];
-            SetIndex(CB_OutputID_GB_GTSOS_OutputSetting, f[3]);
-            SetFlag(CB_OutputStatus_GB_GTSOS_OutputSetting, f[4]);
-            SetNumber(NUD_Duration_GB_GTSOS_OutputSetting, f[5]);
-            SetNumber(NUD_ToggleTimes_GB_GTSOS_OutputSetting, f[6]);
+            strFields = Pad(strFields, 7);
+            SetIndex(CB_Mode_GB_GTSOS_BasicSetting, strFields[0]);
+            CB_DigitalInputID_GB_GTSOS_BasicSetting.SelectedItem = strFields[1];
+            TB_SOSNumber_GB_GTSOS_BasicSetting.Text = strFields[2];
+            SetIndex(CB_OutputID_GB_GTSOS_OutputSetting, strFields[3]);
+            SetFlag(CB_OutputStatus_GB_GTSOS_OutputSetting, strFields[4]);
+            SetNumber(NUD_Duration_GB_GTSOS_OutputSetting, strFields[5]);
+            SetNumber(NUD_ToggleTimes_GB_GTSOS_OutputSetting, strFields[6]);
         }
 
         private string FieldsGTEPS(object reserved)
@@ -179,30 +179,30 @@ namespace GV55
                 Flag(CB_OutputStatus_GB_GTEPS_OutputSetting),
                 Number(NUD_Duration_GB_GTEPS_OutputSetting),
                 Number(NUD_ToggleTimes_GB_GTEPS_OutputSetting),
-                Flag(CB_SyncWithFRI_GB_GTEPS_OtherSetting) }) + new string(',', 3);
+                Flag(CB_SyncWithFRI_GB_GTEPS_OtherSetting),
+                "", "", "" });
         }
 
-        private void ReadGTEPS(string[] f)
+        private void ReadGTEPS(string[] strFields)
         {
-            if (f.Length < 10)
-                return;
-            SetIndex(CB_Mode_GB_GTEPS_BasicSetting, f[0]);
-            SetNumber(NUD_MinThreshold_GB_GTEPS_BasicSetting, f[1]);
-            SetNumber(NUD_MaxThreshold_GB_GTEPS_BasicSetting, f[2]);
-            SetNumber(NUD_SamplePeriod_GB_GTEPS_BasicSetting, f[3]);
-            SetNumber(NUD_DebounceTime_GB_GTEPS_BasicSetting, f[4]);
-            SetIndex(CB_OutputID_GB_GTEPS_OutputSetting, f[5]);
-            SetFlag(CB_OutputStatus_GB_GTEPS_OutputSetting, f[6]);
-            SetNumber(NUD_Duration_GB_GTEPS_OutputSetting, f[7]);
-            SetNumber(NUD_ToggleTimes_GB_GTEPS_OutputSetting, f[8]);
-            SetFlag(CB_SyncWithFRI_GB_GTEPS_OtherSetting, f[9]);
+            strFields = Pad(strFields, 10);
+            SetIndex(CB_Mode_GB_GTEPS_BasicSetting, strFields[0]);
+            SetNumber(NUD_MinThreshold_GB_GTEPS_BasicSetting, strFields[1]);
+            SetNumber(NUD_MaxThreshold_GB_GTEPS_BasicSetting, strFields[2]);
+            SetNumber(NUD_SamplePeriod_GB_GTEPS_BasicSetting, strFields[3]);
+            SetNumber(NUD_DebounceTime_GB_GTEPS_BasicSetting, strFields[4]);
+            SetIndex(CB_OutputID_GB_GTEPS_OutputSetting, strFields[5]);
+            SetFlag(CB_OutputStatus_GB_GTEPS_OutputSetting, strFields[6]);
+            SetNumber(NUD_Duration_GB_GTEPS_OutputSetting, strFields[7]);
+            SetNumber(NUD_ToggleTimes_GB_GTEPS_OutputSetting, strFields[8]);
+            SetFlag(CB_SyncWithFRI_GB_GTEPS_OtherSetting, strFields[9]);
         }
 
         private string FieldsGTDIS(object reserved)
         {
             // 13 fields: ignition detection (fixed 0), its sample period, reserved, then input 1
             // (fixed ID 1); 9-13 are reserved. No Ignition (#4) and Validity Time (#8) take the
-            // places where the GV55 strings carry values, in the tool's save order (group2.md).
+            // places where the GV55 strings carry values, in the tool's save order.
             return string.Join(",", new string[] {
                 "0",
                 Number(NUD_SamplePeriod_1_GB_GTDIS_InputSetting),
@@ -211,18 +211,18 @@ namespace GV55
                 "1",
                 Flag(CB_EnableThisInput_2_GB_GTDIS_InputSetting),
                 Number(NUD_DebounceTime_2_GB_GTDIS_InputSetting),
-                Number(NUM_ValidityTime1_GTDIS_Input1) }) + new string(',', 5);
+                Number(NUM_ValidityTime1_GTDIS_Input1),
+                "", "", "", "", "" });
         }
 
-        private void ReadGTDIS(string[] f)
+        private void ReadGTDIS(string[] strFields)
         {
-            if (f.Length < 8)
-                return;
-            SetNumber(NUD_SamplePeriod_1_GB_GTDIS_InputSetting, f[1]);
-            SetFlag(CB_NoIgnition_2_GB_GTDIS_noIgnition, f[3]);
-            SetFlag(CB_EnableThisInput_2_GB_GTDIS_InputSetting, f[5]);
-            SetNumber(NUD_DebounceTime_2_GB_GTDIS_InputSetting, f[6]);
-            SetNumber(NUM_ValidityTime1_GTDIS_Input1, f[7]);
+            strFields = Pad(strFields, 8);
+            SetNumber(NUD_SamplePeriod_1_GB_GTDIS_InputSetting, strFields[1]);
+            SetFlag(CB_NoIgnition_2_GB_GTDIS_noIgnition, strFields[3]);
+            SetFlag(CB_EnableThisInput_2_GB_GTDIS_InputSetting, strFields[5]);
+            SetNumber(NUD_DebounceTime_2_GB_GTDIS_InputSetting, strFields[6]);
+            SetNumber(NUM_ValidityTime1_GTDIS_Input1, strFields[7]);
         }
     }
 }

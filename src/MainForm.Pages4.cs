@@ -12,12 +12,11 @@ namespace GV55
                 "", "", "", "", "", "", "", "");
         }
 
-        private void ReadGTHMC(string[] f)
+        private void ReadGTHMC(string[] strFields)
         {
-            if (f.Length < 2)
-                return;
-            SetFlag(CB_HourMeterEnable_GB_GTHMC_BasicSetting, f[0]);
-            TB_InitialHourMeterCount_GB_GTHMC_BasicSetting.Text = f[1];
+            strFields = Pad(strFields, 2);
+            SetFlag(CB_HourMeterEnable_GB_GTHMC_BasicSetting, strFields[0]);
+            TB_InitialHourMeterCount_GB_GTHMC_BasicSetting.Text = strFields[1];
         }
 
         private string FieldsGTHBM(object reserved)
@@ -34,27 +33,26 @@ namespace GV55
                 Number(NUD_AccelerateThreshold_GB_GTHBM_OtherSettings), Number(NUD_AccelerateDuration_GB_GTHBM_OtherSettings));
         }
 
-        private void ReadGTHBM(string[] f)
+        private void ReadGTHBM(string[] strFields)
         {
-            if (f.Length < 23)
-                return;
-            SetIndex(CB_HarshBehaviorMonitoringEnable_GB_GTHBM_BasicSetting, f[0]);
-            SetNumber(NUD_HighSpeed_GB_GTHBM_BasicSetting, f[3]);
-            SetNumber(NUD_HighSpeedVhb_GB_GTHBM_BasicSetting, f[4]);
-            SetNumber(NUD_HighSpeedVha_GB_GTHBM_BasicSetting, f[5]);
-            SetNumber(NUD_MediumSpeed_GB_GTHBM_BasicSetting, f[7]);
-            SetNumber(NUD_MediumSpeedVmb_GB_GTHBM_BasicSetting, f[8]);
-            SetNumber(NUD_MediumSpeedVma_GB_GTHBM_BasicSetting, f[9]);
-            SetNumber(NUD_LowSpeedVlb_GB_GTHBM_BasicSetting, f[12]);
-            SetNumber(NUD_LowSpeedVla_GB_GTHBM_BasicSetting, f[13]);
-            SetIndex(CB_OutputID_GB_GTHBM_OutputSetting, f[15]);
-            SetFlag(CB_OutputStatus_GB_GTHBM_OutputSetting, f[16]);
-            SetNumber(NUD_Duration_GB_GTHBM_OutputSetting, f[17]);
-            SetNumber(NUD_ToggleTimes_GB_GTHBM_OutputSetting, f[18]);
-            SetNumber(NUD_TurnAndBreakThreshold_GB_GTHBM_OtherSettings, f[19]);
-            SetNumber(NUD_TurnAndBreakDuration_GB_GTHBM_OtherSettings, f[20]);
-            SetNumber(NUD_AccelerateThreshold_GB_GTHBM_OtherSettings, f[21]);
-            SetNumber(NUD_AccelerateDuration_GB_GTHBM_OtherSettings, f[22]);
+            strFields = Pad(strFields, 23);
+            SetIndex(CB_HarshBehaviorMonitoringEnable_GB_GTHBM_BasicSetting, strFields[0]);
+            SetNumber(NUD_HighSpeed_GB_GTHBM_BasicSetting, strFields[3]);
+            SetNumber(NUD_HighSpeedVhb_GB_GTHBM_BasicSetting, strFields[4]);
+            SetNumber(NUD_HighSpeedVha_GB_GTHBM_BasicSetting, strFields[5]);
+            SetNumber(NUD_MediumSpeed_GB_GTHBM_BasicSetting, strFields[7]);
+            SetNumber(NUD_MediumSpeedVmb_GB_GTHBM_BasicSetting, strFields[8]);
+            SetNumber(NUD_MediumSpeedVma_GB_GTHBM_BasicSetting, strFields[9]);
+            SetNumber(NUD_LowSpeedVlb_GB_GTHBM_BasicSetting, strFields[12]);
+            SetNumber(NUD_LowSpeedVla_GB_GTHBM_BasicSetting, strFields[13]);
+            SetIndex(CB_OutputID_GB_GTHBM_OutputSetting, strFields[15]);
+            SetFlag(CB_OutputStatus_GB_GTHBM_OutputSetting, strFields[16]);
+            SetNumber(NUD_Duration_GB_GTHBM_OutputSetting, strFields[17]);
+            SetNumber(NUD_ToggleTimes_GB_GTHBM_OutputSetting, strFields[18]);
+            SetNumber(NUD_TurnAndBreakThreshold_GB_GTHBM_OtherSettings, strFields[19]);
+            SetNumber(NUD_TurnAndBreakDuration_GB_GTHBM_OtherSettings, strFields[20]);
+            SetNumber(NUD_AccelerateThreshold_GB_GTHBM_OtherSettings, strFields[21]);
+            SetNumber(NUD_AccelerateDuration_GB_GTHBM_OtherSettings, strFields[22]);
         }
 
         // The debounce distance is already 0 or 100-9999 (range fix in CommandInput_TextChanged).
@@ -66,18 +64,17 @@ namespace GV55
                 Number(NUD_Duration_GB_GTIDL_OutputSetting), Number(NUD_ToggleTimes_GB_GTIDL_OutputSetting), "", "", "", "");
         }
 
-        private void ReadGTIDL(string[] f)
+        private void ReadGTIDL(string[] strFields)
         {
-            if (f.Length < 11)
-                return;
-            SetIndex(CB_Mode_GB_GTIDL_BasicSetting, f[0]);
-            SetNumber(NUD_TimeToStationary_GB_GTIDL_BasicSetting, f[1]);
-            SetNumber(NUD_TimeToMovement_GB_GTIDL_BasicSetting, f[2]);
-            SetNumber(NUD_Debouncedistance_GB_GTIDL_BasicSetting, f[3]);
-            SetIndex(CB_OutputID_GB_GTIDL_OutputSetting, f[7]);
-            SetFlag(CB_OutputStatus_GB_GTIDL_OutputSetting, f[8]);
-            SetNumber(NUD_Duration_GB_GTIDL_OutputSetting, f[9]);
-            SetNumber(NUD_ToggleTimes_GB_GTIDL_OutputSetting, f[10]);
+            strFields = Pad(strFields, 11);
+            SetIndex(CB_Mode_GB_GTIDL_BasicSetting, strFields[0]);
+            SetNumber(NUD_TimeToStationary_GB_GTIDL_BasicSetting, strFields[1]);
+            SetNumber(NUD_TimeToMovement_GB_GTIDL_BasicSetting, strFields[2]);
+            SetNumber(NUD_Debouncedistance_GB_GTIDL_BasicSetting, strFields[3]);
+            SetIndex(CB_OutputID_GB_GTIDL_OutputSetting, strFields[7]);
+            SetFlag(CB_OutputStatus_GB_GTIDL_OutputSetting, strFields[8]);
+            SetNumber(NUD_Duration_GB_GTIDL_OutputSetting, strFields[9]);
+            SetNumber(NUD_ToggleTimes_GB_GTIDL_OutputSetting, strFields[10]);
         }
 
         private string FieldsGTJDC(object reserved)
@@ -89,19 +86,18 @@ namespace GV55
                 Number(NUD_Duration_GB_GTJDC_OutputSettings), Number(NUD_ToggleTimes_GB_GTJDC_OutputSettings), "");
         }
 
-        private void ReadGTJDC(string[] f)
+        private void ReadGTJDC(string[] strFields)
         {
-            if (f.Length < 11)
-                return;
-            SetIndex(CB_Mode_GB_GTJDC_BasicSetting, f[0]);
-            SetNumber(NUD_SignalThreshold_GB_GTJDC_BasicSetting, f[1]);
-            SetNumber(NUD_JammingCellNumberThreshold_GB_GTJDC_BasicSetting, f[3]);
-            SetNumber(NUD_EnterJammingTimerThreshold_GB_GTJDC_BasicSetting, f[4]);
-            SetNumber(NUD_QuitJammingTimerThreshold_GB_GTJDC_BasicSetting, f[5]);
-            SetIndex(CB_OutputID_GB_GTJDC_OutputSettings, f[7]);
-            SetFlag(CB_OutputStatus_GB_GTJDC_OutputSettings, f[8]);
-            SetNumber(NUD_Duration_GB_GTJDC_OutputSettings, f[9]);
-            SetNumber(NUD_ToggleTimes_GB_GTJDC_OutputSettings, f[10]);
+            strFields = Pad(strFields, 11);
+            SetIndex(CB_Mode_GB_GTJDC_BasicSetting, strFields[0]);
+            SetNumber(NUD_SignalThreshold_GB_GTJDC_BasicSetting, strFields[1]);
+            SetNumber(NUD_JammingCellNumberThreshold_GB_GTJDC_BasicSetting, strFields[3]);
+            SetNumber(NUD_EnterJammingTimerThreshold_GB_GTJDC_BasicSetting, strFields[4]);
+            SetNumber(NUD_QuitJammingTimerThreshold_GB_GTJDC_BasicSetting, strFields[5]);
+            SetIndex(CB_OutputID_GB_GTJDC_OutputSettings, strFields[7]);
+            SetFlag(CB_OutputStatus_GB_GTJDC_OutputSettings, strFields[8]);
+            SetNumber(NUD_Duration_GB_GTJDC_OutputSettings, strFields[9]);
+            SetNumber(NUD_ToggleTimes_GB_GTJDC_OutputSettings, strFields[10]);
         }
 
         // The phone number list is the boxes "Number Start" to "Number End", one field each.
@@ -111,25 +107,27 @@ namespace GV55
             int iEnd = (int)NUD_EndIndex_GB_GTWLT_MainSetting.Value;
             string strNumbers = "";
             for (int n = iStart; n <= iEnd; n++)
-            {
-                string strBox = "TB_PhoneNumber" + n + "_GB_GTHMC_PhoneNumberListSetting";
-                strNumbers += (n == iStart ? "" : ",") + TP_GTWLT.Controls.Find(strBox, true)[0].Text;
-            }
+                strNumbers += (n == iStart ? "" : ",") + WltPhoneNumber(n).Text;
             return string.Join(",", CB_CallFilter_GB_GTWLT_MainSetting.SelectedIndex.ToString(), Number(NUD_StartIndex_GB_GTWLT_MainSetting),
                 Number(NUD_EndIndex_GB_GTWLT_MainSetting), strNumbers, "", "", "", "");
         }
 
-        private void ReadGTWLT(string[] f)
+        private void ReadGTWLT(string[] strFields)
         {
-            if (f.Length < 3)
-                return;
-            SetIndex(CB_CallFilter_GB_GTWLT_MainSetting, f[0]);
-            SetNumber(NUD_StartIndex_GB_GTWLT_MainSetting, f[1]);
-            SetNumber(NUD_EndIndex_GB_GTWLT_MainSetting, f[2]);
+            strFields = Pad(strFields, 3);
+            SetIndex(CB_CallFilter_GB_GTWLT_MainSetting, strFields[0]);
+            SetNumber(NUD_StartIndex_GB_GTWLT_MainSetting, strFields[1]);
+            SetNumber(NUD_EndIndex_GB_GTWLT_MainSetting, strFields[2]);
             int iStart = (int)NUD_StartIndex_GB_GTWLT_MainSetting.Value;
             int iEnd = (int)NUD_EndIndex_GB_GTWLT_MainSetting.Value;
-            for (int n = iStart; n <= iEnd && 3 + n - iStart < f.Length; n++)
-                TP_GTWLT.Controls.Find("TB_PhoneNumber" + n + "_GB_GTHMC_PhoneNumberListSetting", true)[0].Text = f[3 + n - iStart];
+            for (int n = iStart; n <= iEnd && 3 + n - iStart < strFields.Length; n++)
+                WltPhoneNumber(n).Text = strFields[3 + n - iStart];
+        }
+
+        // Phone number box n (1-10) of GTWLT.
+        Control WltPhoneNumber(int n)
+        {
+            return dictControlToolTips["GTWLT_TB_PhoneNumber" + n + "_GB_GTHMC_PhoneNumberListSetting"];
         }
 
         private string FieldsGTHRM(object reserved)
@@ -139,16 +137,15 @@ namespace GV55
                 Mask(CLB_HBDMask_GB_GTHRM_MaskSettings, reserved), Mask(CLB_CRDMask_GB_GTHRM_MaskSettings, reserved), "", "", "");
         }
 
-        private void ReadGTHRM(string[] f)
+        private void ReadGTHRM(string[] strFields)
         {
-            if (f.Length < 8)
-                return;
-            SetMask(CLB_ACKMask_GB_GTHRM_MaskSettings, f[2]);
-            SetMask(CLB_ResponseMask_GB_GTHRM_MaskSettings, f[3]);
-            SetMask(CLB_EventMask_GB_GTHRM_MaskSettings, f[4]);
-            SetMask(CLB_InformationMask_GB_GTHRM_MaskSettings, f[5]);
-            SetMask(CLB_HBDMask_GB_GTHRM_MaskSettings, f[6]);
-            SetMask(CLB_CRDMask_GB_GTHRM_MaskSettings, f[7]);
+            strFields = Pad(strFields, 8);
+            SetMask(CLB_ACKMask_GB_GTHRM_MaskSettings, strFields[2]);
+            SetMask(CLB_ResponseMask_GB_GTHRM_MaskSettings, strFields[3]);
+            SetMask(CLB_EventMask_GB_GTHRM_MaskSettings, strFields[4]);
+            SetMask(CLB_InformationMask_GB_GTHRM_MaskSettings, strFields[5]);
+            SetMask(CLB_HBDMask_GB_GTHRM_MaskSettings, strFields[6]);
+            SetMask(CLB_CRDMask_GB_GTHRM_MaskSettings, strFields[7]);
         }
 
         // NUD_OutputStatus_GB_OutputSetting is a CheckBox.
@@ -160,17 +157,16 @@ namespace GV55
                 Number(NUD_Duration_GB_GTGPJ_OutputSetting), Number(NUD_ToggleTimes_GB_GTGPJ_OutputSetting), "");
         }
 
-        private void ReadGTGPJ(string[] f)
+        private void ReadGTGPJ(string[] strFields)
         {
-            if (f.Length < 11)
-                return;
-            SetIndex(CB_Mode_GB_GTGPJ_BasicSting, f[0]);
-            SetNumber(NUD_CW_GB_STGPJ_BasicSetting, f[1]);
-            SetNumber(NUD_BB_GB_GTGPJ_BasicSetting, f[2]);
-            SetIndex(CB_OutputID_GB_GTGPJ_OutputSetting, f[7]);
-            SetFlag(NUD_OutputStatus_GB_OutputSetting, f[8]);
-            SetNumber(NUD_Duration_GB_GTGPJ_OutputSetting, f[9]);
-            SetNumber(NUD_ToggleTimes_GB_GTGPJ_OutputSetting, f[10]);
+            strFields = Pad(strFields, 11);
+            SetIndex(CB_Mode_GB_GTGPJ_BasicSting, strFields[0]);
+            SetNumber(NUD_CW_GB_STGPJ_BasicSetting, strFields[1]);
+            SetNumber(NUD_BB_GB_GTGPJ_BasicSetting, strFields[2]);
+            SetIndex(CB_OutputID_GB_GTGPJ_OutputSetting, strFields[7]);
+            SetFlag(NUD_OutputStatus_GB_OutputSetting, strFields[8]);
+            SetNumber(NUD_Duration_GB_GTGPJ_OutputSetting, strFields[9]);
+            SetNumber(NUD_ToggleTimes_GB_GTGPJ_OutputSetting, strFields[10]);
         }
 
         // Fields 7-9 are the output-3 slot of the 3/4-output siblings; DOS Report is field 10.
@@ -182,17 +178,16 @@ namespace GV55
                 Mask(CLB_DosReport_GB_GTOUT_OtherSettings, reserved), "", "", "", "", "", "");
         }
 
-        private void ReadGTOUT(string[] f)
+        private void ReadGTOUT(string[] strFields)
         {
-            if (f.Length < 10)
-                return;
-            SetFlag(CB_Enable_Output1_GB_GTOUT_MainSetting, f[0]);
-            SetNumber(NUD_Duration_Output1_GB_GTOUT_MainSetting, f[1]);
-            SetNumber(NUD_ToggleTimes_Output1_GB_GTOUT_MainSetting, f[2]);
-            SetFlag(CB_Enable_Output2_GB_GTOUT_MainSetting, f[3]);
-            SetNumber(NUD_Duration_Output2_GB_GTOUT_MainSetting, f[4]);
-            SetNumber(NUD_ToggleTimes_Output2_GB_GTOUT_MainSetting, f[5]);
-            SetMask(CLB_DosReport_GB_GTOUT_OtherSettings, f[9]);
+            strFields = Pad(strFields, 10);
+            SetFlag(CB_Enable_Output1_GB_GTOUT_MainSetting, strFields[0]);
+            SetNumber(NUD_Duration_Output1_GB_GTOUT_MainSetting, strFields[1]);
+            SetNumber(NUD_ToggleTimes_Output1_GB_GTOUT_MainSetting, strFields[2]);
+            SetFlag(CB_Enable_Output2_GB_GTOUT_MainSetting, strFields[3]);
+            SetNumber(NUD_Duration_Output2_GB_GTOUT_MainSetting, strFields[4]);
+            SetNumber(NUD_ToggleTimes_Output2_GB_GTOUT_MainSetting, strFields[5]);
+            SetMask(CLB_DosReport_GB_GTOUT_OtherSettings, strFields[9]);
         }
 
         private string FieldsGTRTO(object reserved)
@@ -205,11 +200,6 @@ namespace GV55
                     : Mask(CLB_Mask_GTRTO_MaskSettings, reserved).PadLeft(16, '0');
             // Sub command in hex; index 14 (write to the backup block) is sub command 11.
             return string.Join(",", iSub == 14 ? "11" : iSub.ToString("X"), strConfig, "", "", "", "");
-        }
-
-        // GTRTO is never read (btnRead is disabled on its page).
-        private void ReadGTRTO(string[] f)
-        {
         }
     }
 }

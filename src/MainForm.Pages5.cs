@@ -7,17 +7,6 @@ namespace GV55
 {
     public partial class MainForm
     {
-        // A reply padded with empty fields to the count the page reads.
-        static string[] Pad(string[] f, int count)
-        {
-            if (f.Length >= count)
-                return f;
-            string[] padded = new string[count];
-            for (int i = 0; i < count; i++)
-                padded[i] = FieldAt(f, i);
-            return padded;
-        }
-
         private string FieldsGTCRA(object reserved)
         {
             return string.Join(",", new string[] {
@@ -32,29 +21,31 @@ namespace GV55
                 "" });
         }
 
-        private void ReadGTCRA(string[] f)
+        private void ReadGTCRA(string[] strFields)
         {
-            f = Pad(f, 12);
-            SetIndex(CB_Mode_GB_GTCRA_BasicSettings, f[0]);
-            SetNumber(NUD_Sensitivity_GB_GTCRA_BasicSettings, f[1]);
-            SetIndex(CB_ReportACC_GB_GTCRA_BasicSettings, f[2]);
-            SetIndex(CB_OutputID_GB_GTCRA_OutputSettings, f[7]);
-            SetFlag(CB_OutputStatus_GB_GTCRA_OutputSettings, f[8]);
-            SetNumber(NUD_Duration_GB_GTCRA_OutputSettings, f[9]);
-            SetNumber(NUD_ToggleTimes_GB_GTCRA_OutputSettings, f[10]);
+            strFields = Pad(strFields, 12);
+            SetIndex(CB_Mode_GB_GTCRA_BasicSettings, strFields[0]);
+            SetNumber(NUD_Sensitivity_GB_GTCRA_BasicSettings, strFields[1]);
+            SetIndex(CB_ReportACC_GB_GTCRA_BasicSettings, strFields[2]);
+            SetIndex(CB_OutputID_GB_GTCRA_OutputSettings, strFields[7]);
+            SetFlag(CB_OutputStatus_GB_GTCRA_OutputSettings, strFields[8]);
+            SetNumber(NUD_Duration_GB_GTCRA_OutputSettings, strFields[9]);
+            SetNumber(NUD_ToggleTimes_GB_GTCRA_OutputSettings, strFields[10]);
         }
 
         private string FieldsGTPDS(object reserved)
         {
-            return CB_Mode_GB_GTPDS_MainSettings.SelectedIndex.ToString() + ","
-                + Mask(CLB_Mask_GB_GTPSD_MaskSettings, reserved) + ",,,,,,";
+            return string.Join(",", new string[] {
+                CB_Mode_GB_GTPDS_MainSettings.SelectedIndex.ToString(),
+                Mask(CLB_Mask_GB_GTPSD_MaskSettings, reserved),
+                "", "", "", "", "", "" });
         }
 
-        private void ReadGTPDS(string[] f)
+        private void ReadGTPDS(string[] strFields)
         {
-            f = Pad(f, 8);
-            SetIndex(CB_Mode_GB_GTPDS_MainSettings, f[0]);
-            SetMask(CLB_Mask_GB_GTPSD_MaskSettings, f[1]);
+            strFields = Pad(strFields, 8);
+            SetIndex(CB_Mode_GB_GTPDS_MainSettings, strFields[0]);
+            SetMask(CLB_Mask_GB_GTPSD_MaskSettings, strFields[1]);
         }
 
         // Alarm groups 1-4 of GTBZA: status, duration, toggle times.
@@ -71,29 +62,29 @@ namespace GV55
         {
             // The combo's items are outputs 0, 2 and 3, so the index is mapped to the value.
             int index = COB_OutputID_GTBZA.SelectedIndex;
-            List<string> f = new List<string> { index == 1 ? "2" : index == 2 ? "3" : "0", "", "", "" };
+            List<string> lstFields = new List<string> { index == 1 ? "2" : index == 2 ? "3" : "0", "", "", "" };
             foreach (Control[] alarm in BzaAlarms())
             {
-                f.Add(Flag((CheckBox)alarm[0]));
-                f.Add(Number((NumericUpDown)alarm[1]));
-                f.Add(Number((NumericUpDown)alarm[2]));
-                f.Add("");
-                f.Add("");
+                lstFields.Add(Flag((CheckBox)alarm[0]));
+                lstFields.Add(Number((NumericUpDown)alarm[1]));
+                lstFields.Add(Number((NumericUpDown)alarm[2]));
+                lstFields.Add("");
+                lstFields.Add("");
             }
-            f.AddRange(new string[] { "", "", "", "", "", "" });
-            return string.Join(",", f.ToArray());
+            lstFields.AddRange(new string[] { "", "", "", "", "", "" });
+            return string.Join(",", lstFields.ToArray());
         }
 
-        private void ReadGTBZA(string[] f)
+        private void ReadGTBZA(string[] strFields)
         {
-            f = Pad(f, 30);
-            COB_OutputID_GTBZA.SelectedIndex = f[0] == "2" ? 1 : f[0] == "3" ? 2 : 0;
+            strFields = Pad(strFields, 30);
+            COB_OutputID_GTBZA.SelectedIndex = strFields[0] == "2" ? 1 : strFields[0] == "3" ? 2 : 0;
             Control[][] alarms = BzaAlarms();
             for (int i = 0; i < alarms.Length; i++)
             {
-                SetFlag((CheckBox)alarms[i][0], f[4 + 5 * i]);
-                SetNumber((NumericUpDown)alarms[i][1], f[5 + 5 * i]);
-                SetNumber((NumericUpDown)alarms[i][2], f[6 + 5 * i]);
+                SetFlag((CheckBox)alarms[i][0], strFields[4 + 5 * i]);
+                SetNumber((NumericUpDown)alarms[i][1], strFields[5 + 5 * i]);
+                SetNumber((NumericUpDown)alarms[i][2], strFields[6 + 5 * i]);
             }
         }
 
@@ -109,26 +100,26 @@ namespace GV55
 
         private string FieldsGTSPA(object reserved)
         {
-            List<string> f = new List<string> { COB_Mode_GTSPA.SelectedIndex.ToString() };
+            List<string> lstFields = new List<string> { COB_Mode_GTSPA.SelectedIndex.ToString() };
             foreach (NumericUpDown[] group in SpaGroups())
             {
                 // The field after each threshold is unnamed and sent empty.
-                f.AddRange(new string[] { Number(group[0]), "", Number(group[1]), Number(group[2]), "", "" });
+                lstFields.AddRange(new string[] { Number(group[0]), "", Number(group[1]), Number(group[2]), "", "" });
             }
-            f.AddRange(new string[] { "", "", "", "", "", "" });
-            return string.Join(",", f.ToArray());
+            lstFields.AddRange(new string[] { "", "", "", "", "", "" });
+            return string.Join(",", lstFields.ToArray());
         }
 
-        private void ReadGTSPA(string[] f)
+        private void ReadGTSPA(string[] strFields)
         {
-            f = Pad(f, 31);
-            SetIndex(COB_Mode_GTSPA, f[0]);
+            strFields = Pad(strFields, 31);
+            SetIndex(COB_Mode_GTSPA, strFields[0]);
             NumericUpDown[][] groups = SpaGroups();
             for (int i = 0; i < groups.Length; i++)
             {
-                SetNumber(groups[i][0], f[1 + 6 * i]);
-                SetNumber(groups[i][1], f[3 + 6 * i]);
-                SetNumber(groups[i][2], f[4 + 6 * i]);
+                SetNumber(groups[i][0], strFields[1 + 6 * i]);
+                SetNumber(groups[i][1], strFields[3 + 6 * i]);
+                SetNumber(groups[i][2], strFields[4 + 6 * i]);
             }
         }
 
@@ -143,14 +134,14 @@ namespace GV55
                 "", "", "" });
         }
 
-        private void ReadGTSSR(string[] f)
+        private void ReadGTSSR(string[] strFields)
         {
-            f = Pad(f, 8);
-            SetIndex(CB_Mode_GB_GTSSR_MainSetting, f[0]);
-            SetNumber(NUD_TimeToStop_GB_GTSSR_MainSettings, f[1]);
-            SetNumber(NUD_TimeToStart_GB_GTSSR_MainSettings, f[2]);
-            SetNumber(NUD_StartSpeed_GB_GTSSR_MainSettings, f[3]);
-            SetNumber(NUM_LongStop_GTSSR, f[4]);
+            strFields = Pad(strFields, 8);
+            SetIndex(CB_Mode_GB_GTSSR_MainSetting, strFields[0]);
+            SetNumber(NUD_TimeToStop_GB_GTSSR_MainSettings, strFields[1]);
+            SetNumber(NUD_TimeToStart_GB_GTSSR_MainSettings, strFields[2]);
+            SetNumber(NUD_StartSpeed_GB_GTSSR_MainSettings, strFields[3]);
+            SetNumber(NUM_LongStop_GTSSR, strFields[4]);
         }
 
         // Code box i of a GTRMD list ("Home", "Roam" or "Black").
@@ -162,22 +153,22 @@ namespace GV55
         // Start, End and only the code boxes Start..End.
         string RmdList(string list, NumericUpDown start, NumericUpDown end)
         {
-            StringBuilder sb = new StringBuilder(Number(start) + "," + Number(end));
+            StringBuilder sbCodes = new StringBuilder(Number(start) + "," + Number(end));
             for (int i = (int)start.Value; i <= (int)end.Value; i++)
-                sb.Append(",").Append(RmdCode(list, i).Text);
-            return sb.ToString();
+                sbCodes.Append(",").Append(RmdCode(list, i).Text);
+            return sbCodes.ToString();
         }
 
-        // Reads Start, End and their codes from field k on; returns the field after the codes.
-        int ReadRmdList(string[] f, int k, string list, NumericUpDown start, NumericUpDown end)
+        // Reads Start, End and their codes from field iField on; returns the field after the codes.
+        int ReadRmdList(string[] strFields, int iField, string list, NumericUpDown start, NumericUpDown end)
         {
             // Start first: a valid pair then never trips the Start <= End rule of MainForm.7.cs.
-            SetNumber(start, FieldAt(f, k));
-            SetNumber(end, FieldAt(f, k + 1));
-            k += 2;
-            for (int i = (int)start.Value; i <= (int)end.Value; i++, k++)
-                RmdCode(list, i).Text = FieldAt(f, k);
-            return k;
+            SetNumber(start, FieldAt(strFields, iField));
+            SetNumber(end, FieldAt(strFields, iField + 1));
+            iField += 2;
+            for (int i = (int)start.Value; i <= (int)end.Value; i++, iField++)
+                RmdCode(list, i).Text = FieldAt(strFields, iField);
+            return iField;
         }
 
         private string FieldsGTRMD(object reserved)
@@ -196,18 +187,18 @@ namespace GV55
                 "", "" });
         }
 
-        private void ReadGTRMD(string[] f)
+        private void ReadGTRMD(string[] strFields)
         {
-            SetIndex(CB_GTRMD_FeatureSet_Mode, FieldAt(f, 0));
-            int k = ReadRmdList(f, 5, "Home", NUD_RMD_HomeList_Start, NUD_RMD_HomeList_End);
-            k = ReadRmdList(f, k + 2, "Roam", NUD_RMD_RoamList_Start, NUD_RMD_RoamList_End);
-            k = ReadRmdList(f, k + 2, "Black", NUD_RMD_BlackList_Start, NUD_RMD_BlackList_End);
-            SetMask(CLB_RMD_MskSet_KnR, FieldAt(f, k + 2));
-            SetMask(CLB_RMD_MskSet_UnKR, FieldAt(f, k + 5));
-            SetIndex(CB_GTRMD_OutputSet_ID, FieldAt(f, k + 10));
-            SetFlag(ChB_RMD_Outputset_Stat, FieldAt(f, k + 11));
-            SetNumber(NUD_RMD_Outputset_Dur, FieldAt(f, k + 12));
-            SetNumber(NUD_RMD_Outputset_Tog, FieldAt(f, k + 13));
+            SetIndex(CB_GTRMD_FeatureSet_Mode, FieldAt(strFields, 0));
+            int iField = ReadRmdList(strFields, 5, "Home", NUD_RMD_HomeList_Start, NUD_RMD_HomeList_End);
+            iField = ReadRmdList(strFields, iField + 2, "Roam", NUD_RMD_RoamList_Start, NUD_RMD_RoamList_End);
+            iField = ReadRmdList(strFields, iField + 2, "Black", NUD_RMD_BlackList_Start, NUD_RMD_BlackList_End);
+            SetMask(CLB_RMD_MskSet_KnR, FieldAt(strFields, iField + 2));
+            SetMask(CLB_RMD_MskSet_UnKR, FieldAt(strFields, iField + 5));
+            SetIndex(CB_GTRMD_OutputSet_ID, FieldAt(strFields, iField + 10));
+            SetFlag(ChB_RMD_Outputset_Stat, FieldAt(strFields, iField + 11));
+            SetNumber(NUD_RMD_Outputset_Dur, FieldAt(strFields, iField + 12));
+            SetNumber(NUD_RMD_Outputset_Tog, FieldAt(strFields, iField + 13));
         }
 
         private string FieldsGTACJ(object reserved)
@@ -226,18 +217,18 @@ namespace GV55
                 Number(NUD_LEDFastFlash_GB_GTACJ_MainSetting) });
         }
 
-        private void ReadGTACJ(string[] f)
+        private void ReadGTACJ(string[] strFields)
         {
-            SetIndex(CB_CommandType_GB_GTACJ_BasicSetting, FieldAt(f, 0));
-            if (f.Length < 2)
+            SetIndex(CB_CommandType_GB_GTACJ_BasicSetting, FieldAt(strFields, 0));
+            if (strFields.Length < 2)
                 return;
-            f = Pad(f, 7);
-            SetIndex(CB_TriggerMode_GB_GTACJ_MainSetting, f[1]);
-            SetNumber(NUD_HijackButtonTimeout_GB_GTACJ_MainSetting, f[2]);
-            SetIndex(CB_TimeTrigger_GB_GTACJ_MainSetting, f[3]);
-            SetNumber(NUD_ValetTimeTrigger_GB_GTACJ_MainSetting, f[4]);
-            SetNumber(NUD_LEDSlowFlash_GB_GTACJ_MainSetting, f[5]);
-            SetNumber(NUD_LEDFastFlash_GB_GTACJ_MainSetting, f[6]);
+            strFields = Pad(strFields, 7);
+            SetIndex(CB_TriggerMode_GB_GTACJ_MainSetting, strFields[1]);
+            SetNumber(NUD_HijackButtonTimeout_GB_GTACJ_MainSetting, strFields[2]);
+            SetIndex(CB_TimeTrigger_GB_GTACJ_MainSetting, strFields[3]);
+            SetNumber(NUD_ValetTimeTrigger_GB_GTACJ_MainSetting, strFields[4]);
+            SetNumber(NUD_LEDSlowFlash_GB_GTACJ_MainSetting, strFields[5]);
+            SetNumber(NUD_LEDFastFlash_GB_GTACJ_MainSetting, strFields[6]);
         }
     }
 }

@@ -7,7 +7,7 @@ namespace GV55
     public static class Program
     {
         public const string SOFTWARE_NAME = "GV55 Manage Tool";
-        public const string SOFTWARE_VER = "1.00";
+        public const string SOFTWARE_VER = "1.1";
         // The firmware this tool suits, as the tracker reports it in "SubEdition:<name>A<aa>V<vv>...".
         public const string FIRMWARE_AVer = "01";
         public const string FIRMWARE_VVer = "02";

@@ -9,7 +9,6 @@ namespace BSE.Windows.Forms
 {
     public enum PanelStyle
     {
-        Default,
         Office2007
     }
 

@@ -40,10 +40,6 @@ namespace IPAddressControlLib
                     m_fields[i + 1].Focus();
                 e.Handled = true;
             }
-            else if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
-            {
-                e.Handled = true;
-            }
         }
 
         public override string Text

@@ -224,15 +224,18 @@ namespace GV55.Tests
         }
 
         [Fact]
-        public void ShortReply_LeavesThePageUnchanged()
+        public void ShortReply_SetsTheFieldsItHolds_AndReadsTheMissingOnesAsEmpty()
         {
             MainForm form = Ui.StartMainForm("");
             try
             {
                 NumericUpDown interval = Ui.Get<NumericUpDown>(form, "NUD_TowInterval_GB_GTTOW_BasicSetting");
+                NumericUpDown rest = Ui.Get<NumericUpDown>(form, "NUD_RestDuration_GB_GTTOW_OtherSetting");
+                decimal restBefore = rest.Value;
                 Ui.Call(form, "UpdateReadDataInner", "GTTOW", new string[] { "1", "7", "4", "600" }, "");
-                Assert.Equal(300m, interval.Value);
-                Assert.False(Ui.Get<CheckBox>(form, "CB_TowEnable_GB_GTTOW_BasicSetting").Checked);
+                Assert.Equal(600m, interval.Value);
+                Assert.True(Ui.Get<CheckBox>(form, "CB_TowEnable_GB_GTTOW_BasicSetting").Checked);
+                Assert.Equal(restBefore, rest.Value);
             }
             finally
             {
