@@ -10,18 +10,21 @@ namespace GV55.Tests
         [Fact]
         public void Options_SavesBothSettingsOnOk_AndKeepsThemOnCancel()
         {
+            Settings.Default.Reload();  // Save writes every setting: the user's, not what other tests left in memory
             string log = Settings.Default.LogFilePath;
             bool hidden = Settings.Default.HiddenPromptAfterFinished;
             try
             {
                 Settings.Default.LogFilePath = "/tmp/a.txt";
                 Settings.Default.HiddenPromptAfterFinished = false;
-                using (Options options = new Options())
+                Ui.AnswerOtherDialog = dialog =>
                 {
-                    Ui.Get<TextBox>(options, "TB_LogFilePath").Text = "/tmp/b.txt";
-                    Ui.Get<CheckBox>(options, "CB_HiddenPromptAfterFinished").Checked = true;
-                    Ui.Get<Button>(options, "BTN_Cancel").PerformClick();
-                }
+                    Ui.Get<TextBox>(dialog, "TB_LogFilePath").Text = "/tmp/b.txt";
+                    Ui.Get<CheckBox>(dialog, "CB_HiddenPromptAfterFinished").Checked = true;
+                    Ui.Get<Button>(dialog, "BTN_Cancel").PerformClick();
+                };
+                using (Options options = new Options())
+                    Assert.Equal(DialogResult.Cancel, options.ShowDialog());
                 Assert.Equal("/tmp/a.txt", Settings.Default.LogFilePath);
                 Assert.False(Settings.Default.HiddenPromptAfterFinished);
 
@@ -37,6 +40,7 @@ namespace GV55.Tests
             }
             finally
             {
+                Ui.AnswerOtherDialog = null;
                 Settings.Default.LogFilePath = log;
                 Settings.Default.HiddenPromptAfterFinished = hidden;
                 Settings.Default.Save();

@@ -29,11 +29,11 @@ namespace GV55.Tests
                     {
                         Check(f, "CLB_InputMask_GB_GTIOB_InputSetting", 1);
                         Check(f, "CLB_TriggerMask_GB_GTIOB_InputSetting", 0);
-                        Set(f, "NUD_SamplePeriod_GB_GTIOB_InputSetting", id + 2);
-                        Set(f, "CB_OutputID_GB_GTIOB_InputSetting", 2);
-                        Set(f, "CB_OutputStatus_GB_GTIOB_InputSetting", 1);
-                        Set(f, "NUD_Duration_GB_GTIOB_InputSetting", 10 * id);
-                        Set(f, "NUD_ToggleTimes_GB_GTIOB_InputSetting", id);
+                        Ui.Set(f, "NUD_SamplePeriod_GB_GTIOB_InputSetting", (id + 2).ToString());
+                        Ui.Set(f, "CB_OutputID_GB_GTIOB_InputSetting", "2");
+                        Ui.Set(f, "CB_OutputStatus_GB_GTIOB_InputSetting", "1");
+                        Ui.Set(f, "NUD_Duration_GB_GTIOB_InputSetting", (10 * id).ToString());
+                        Ui.Set(f, "NUD_ToggleTimes_GB_GTIOB_InputSetting", id.ToString());
                     },
                     Fields = id => string.Format("{0},2,1,{1},2,1,{2},{0},,,,", id, id + 2, 10 * id),
                     Defaults = id => id + ",0,0,0,0,0,0,0,,,,",
@@ -44,17 +44,17 @@ namespace GV55.Tests
                     IdControl = "CB_GEOID_GB_GTGEO_GeoFenceSetting", List = "READDATA_GTGEO_ITEM_LIST",
                     Fill = (f, id) =>
                     {
-                        Set(f, "CB_Mode_GB_GTGEO_GeoFenceSetting", 3);
-                        Set(f, "NUD_Longitude_GB_GTGEO_GeoFenceSetting", -100.123456m - id);
-                        Set(f, "NUD_Latitude_GB_GTGEO_GeoFenceSetting", 20.5m + id);
-                        Set(f, "NUD_Radius_GB_GTGEO_GeoFenceSetting", 1000 * id);
-                        Set(f, "NUD_CheckInterval_GB_GTGEO_GeoFenceSetting", 60);
-                        Set(f, "CB_OutputID_GB_GTGEO_GeoFenceSetting", 1);
-                        Set(f, "CB_OutputStatus_GB_GTGEO_GeoFenceSetting", 1);
-                        Set(f, "NUD_Duration_GB_GTGEO_GeoFenceSetting", 5);
-                        Set(f, "NUD_ToggleTimes_GB_GTGEO_GeoFenceSetting", 2);
-                        Set(f, "COB_TriggerMode_GTGEO", 2);
-                        Set(f, "COB_TriggerReport_GTGEO", 1);
+                        Ui.Set(f, "CB_Mode_GB_GTGEO_GeoFenceSetting", "3");
+                        Ui.Set(f, "NUD_Longitude_GB_GTGEO_GeoFenceSetting", "-" + (100 + id) + ".123456");
+                        Ui.Set(f, "NUD_Latitude_GB_GTGEO_GeoFenceSetting", (20 + id) + ".5");
+                        Ui.Set(f, "NUD_Radius_GB_GTGEO_GeoFenceSetting", (1000 * id).ToString());
+                        Ui.Set(f, "NUD_CheckInterval_GB_GTGEO_GeoFenceSetting", "60");
+                        Ui.Set(f, "CB_OutputID_GB_GTGEO_GeoFenceSetting", "1");
+                        Ui.Set(f, "CB_OutputStatus_GB_GTGEO_GeoFenceSetting", "1");
+                        Ui.Set(f, "NUD_Duration_GB_GTGEO_GeoFenceSetting", "5");
+                        Ui.Set(f, "NUD_ToggleTimes_GB_GTGEO_GeoFenceSetting", "2");
+                        Ui.Set(f, "COB_TriggerMode_GTGEO", "2");
+                        Ui.Set(f, "COB_TriggerReport_GTGEO", "1");
                     },
                     Fields = id => string.Format("{0},3,-{1}.123456,{2}.500000,{3},60,1,1,5,2,22,1,,", id, 100 + id, 20 + id, 1000 * id),
                     Defaults = id => id + ",0,0.000000,0.000000,50,0,0,0,0,0,0,0,,",
@@ -65,13 +65,13 @@ namespace GV55.Tests
                     IdControl = "CB_Priotity_GB_GTFFC_PrioritySettings", List = "READDATA_GTFFC_ITEM_LIST",
                     Fill = (f, id) =>
                     {
-                        Set(f, "CB_Mode_GB_GTFFC_PrioritySettings", 2);
-                        Set(f, "CB_FRIMode_GB_GTFFC_FRISettings", id);
-                        Set(f, "NUD_FRIIGNReportInterval_GB_GTFFC_FRISettings", 60 * id);
-                        Set(f, "NUD_FRIReportDistance_GB_GTFFC_FRISettings", 1000 + id);
-                        Set(f, "NUD_FRIReportMileage_GB_GTFFC_FRISettings", 2000 + id);
-                        Set(f, "NUD_FRIIGFReportInterval_GB_GTFFC_FRISettings", 600);
-                        Set(f, "NUD_FRICornerRep_GB_GTFFC_FRISettings", 30);
+                        Ui.Set(f, "CB_Mode_GB_GTFFC_PrioritySettings", "2");
+                        Ui.Set(f, "CB_FRIMode_GB_GTFFC_FRISettings", id.ToString());
+                        Ui.Set(f, "NUD_FRIIGNReportInterval_GB_GTFFC_FRISettings", (60 * id).ToString());
+                        Ui.Set(f, "NUD_FRIReportDistance_GB_GTFFC_FRISettings", (1000 + id).ToString());
+                        Ui.Set(f, "NUD_FRIReportMileage_GB_GTFFC_FRISettings", (2000 + id).ToString());
+                        Ui.Set(f, "NUD_FRIIGFReportInterval_GB_GTFFC_FRISettings", "600");
+                        Ui.Set(f, "NUD_FRICornerRep_GB_GTFFC_FRISettings", "30");
                     },
                     Fields = id => string.Format("{0},2,{0},,,,,,,{1},{2},{3},600,,30,,,,", id, 60 * id, 1000 + id, 2000 + id),
                     Defaults = id => id + ",0,0,,,,,,,30,500,500,300,,0,,,,",
@@ -82,7 +82,7 @@ namespace GV55.Tests
                     IdControl = "NUD_StoreCMDID_GB_GTCMD_MainSettings", List = "READDATA_GTCMD_ITME_LIST",
                     Fill = (f, id) =>
                     {
-                        Set(f, "CB_Mode_GB_GTCMD_MainSettings", 1);
+                        Ui.Set(f, "CB_Mode_GB_GTCMD_MainSettings", "1");
                         Ui.Get<TextBox>(f, "TB_CommandString_GB_GTCMD_MainSettings").Text = "AT+GTRTO=gv55," + id;
                     },
                     Fields = id => string.Format("1,{0},AT+GTRTO=gv55,{0},,,,", id),
@@ -94,32 +94,20 @@ namespace GV55.Tests
                     IdControl = "NUD_Groupid_GB_GTUDF_MainSettings", List = "READDATA_GTUDF_ITME_LIST",
                     Fill = (f, id) =>
                     {
-                        Set(f, "CB_Mode_GB_GTUDF_MainSettings", 1);
+                        Ui.Set(f, "CB_Mode_GB_GTUDF_MainSettings", "1");
                         Check(f, "CLB_InputIdMask_GB_GTUDF_MaskSettings", 0);
                         Check(f, "CLB_InputIdMask_GB_GTUDF_MaskSettings", 29);
-                        Set(f, "NUD_Debouncetime_GB_GTUDF_MainSettings", 10 * id);
+                        Ui.Set(f, "NUD_Debouncetime_GB_GTUDF_MainSettings", (10 * id).ToString());
                         Check(f, "CLB_InzizoMask_GB_GTUDF_MaskSettings", id % 20);
                         Check(f, "CLB_OutzizoMask_GB_GTUDF_MaskSettings", 19);
                         Check(f, "CLB_StocmdIdMask_GB_GTUDF_MaskSettings", 31);
-                        Set(f, "CB_Stocmdack_GB_GTUDF_MainSettings", 1);
+                        Ui.Set(f, "CB_Stocmdack_GB_GTUDF_MainSettings", "1");
                     },
                     Fields = id => string.Format("1,{0},20000001,{1},{2:X},80000,80000000,1,,,,", id, 10 * id, 1 << id % 20),
                     Defaults = id => "0," + id + ",0,0,0,0,0,0,,,,",
                 }
             },
         };
-
-        // A control change through the control itself, so its events reach the form.
-        static void Set(MainForm form, string name, decimal value)
-        {
-            Control c = Ui.Get<Control>(form, name);
-            if (c is ComboBox)
-                ((ComboBox)c).SelectedIndex = (int)value;
-            else if (c is CheckBox)
-                ((CheckBox)c).Checked = value != 0;
-            else
-                ((NumericUpDown)c).Value = value;
-        }
 
         static void Check(MainForm form, string name, int index)
         {
@@ -129,11 +117,6 @@ namespace GV55.Tests
         static string Command(string page, string fields)
         {
             return string.Format("AT+{0}={1},{2},FFFF$", page, Program.strPassword, fields);
-        }
-
-        static string Preview(MainForm form)
-        {
-            return Ui.Get<TextBox>(form, "TB_Command").Text;
         }
 
         static object[] Slots(MainForm form, string page)
@@ -172,9 +155,9 @@ namespace GV55.Tests
                 {
                     foreach (int id in new int[] { id1, id2 })
                     {
-                        Set(form, p.IdControl, id);
+                        Ui.Set(form, p.IdControl, id.ToString());
                         p.Fill(form, id);
-                        Assert.Equal(Command(page, p.Fields(id)), Preview(form));
+                        Assert.Equal(Command(page, p.Fields(id)), Ui.Preview(form));
                     }
                     Ui.Call(form, "btnExecuteCmd_Click", null, EventArgs.Empty);
                     string done = "Write all " + page.Substring(2) + " settings successfully";
@@ -200,8 +183,8 @@ namespace GV55.Tests
                         Assert.Equal(Command(page, p.Fields(id)), Slots(form, page)[id].ToString());
                     foreach (int id in new int[] { id2, id1 })
                     {
-                        Set(form, p.IdControl, id);
-                        Assert.Equal(Command(page, p.Fields(id)), Preview(form));
+                        Ui.Set(form, p.IdControl, id.ToString());
+                        Assert.Equal(Command(page, p.Fields(id)), Ui.Preview(form));
                     }
                 }
                 finally
@@ -228,15 +211,15 @@ namespace GV55.Tests
                 try
                 {
                     Assert.All(Slots(form, page), Assert.Null);
-                    Set(form, p.IdControl, filled);
+                    Ui.Set(form, p.IdControl, filled.ToString());
                     p.Fill(form, filled);
-                    Set(form, p.IdControl, empty);
-                    Assert.Equal(Command(page, p.Defaults(empty)), Preview(form));
+                    Ui.Set(form, p.IdControl, empty.ToString());
+                    Assert.Equal(Command(page, p.Defaults(empty)), Ui.Preview(form));
                     Assert.Equal(Command(page, p.Fields(filled)), Slots(form, page)[filled].ToString());
-                    Set(form, p.IdControl, filled);
-                    Assert.Equal(Command(page, p.Fields(filled)), Preview(form));
+                    Ui.Set(form, p.IdControl, filled.ToString());
+                    Assert.Equal(Command(page, p.Fields(filled)), Ui.Preview(form));
                     Assert.Null(Slots(form, page)[empty]);
-                    Set(form, p.IdControl, empty);
+                    Ui.Set(form, p.IdControl, empty.ToString());
                     Ui.Call(form, "btnExecuteCmd_Click", null, EventArgs.Empty);
                     string done = "Write all " + page.Substring(2) + " settings successfully";
                     Assert.True(Ui.PumpUntil(() => Ui.Messages.Exists(m => m.StartsWith(done)), 30000), string.Join(" | ", Ui.Messages));
@@ -267,15 +250,15 @@ namespace GV55.Tests
             MainForm form = OpenPage(page, "");
             try
             {
-                string before = Preview(form);
+                string before = Ui.Preview(form);
                 Ui.Call(form, "UpdateReadDataInner", page, p.Fields(id).Split(','), "");
                 Ui.Call(form, "UpdateReadDataInner", page, (badId + ",1,1,1").Split(','), "");
                 object[] slots = Slots(form, page);
                 for (int i = 0; i < slots.Length; i++)
                     Assert.Equal(i == id ? Command(page, p.Fields(id)) : null, slots[i] == null ? null : slots[i].ToString());
-                Assert.Equal(before, Preview(form));
-                Set(form, p.IdControl, id);
-                Assert.Equal(Command(page, p.Fields(id)), Preview(form));
+                Assert.Equal(before, Ui.Preview(form));
+                Ui.Set(form, p.IdControl, id.ToString());
+                Assert.Equal(Command(page, p.Fields(id)), Ui.Preview(form));
             }
             finally
             {

@@ -11,51 +11,20 @@ namespace GV55.Tests
 {
     public class LoadConfigurationTests
     {
-        // Control, value (combo index, check box state, number, text or mask): each encoding of the save.
+        // Control, value (combo index, check box 1/0, number, text or hex mask): each encoding of the save.
         static readonly object[] Values =
         {
-            "TB_APN_GB_GTBSI_GPRSSetting", "apn.example", "CB_ReportMode_GB_GTSRI_BasicSetting", 2,
-            "CB_SACKEnable_GB_GTSRI_OtherSetting", true, "IPC_BackupServerIP_GB_GTSRI_BackendServerSetting", "10.1.2.3",
-            "NUD_ODOInitialMileage_GB_GTCFG_OdographSetting", 12.5m, "CLB_EventMask_GB_GTCFG_MaskSetting", 0x1A5L,
-            "CB_GSMReport_GB_GTCFG_MaskSetting", 2, "CLB_GSMReport_GB_GTCFG_MaskSetting", 0x5L,
-            "CB_Sign_GB_GTTMA_BasicSetting", 1, "NUD_HourOffset_GB_GTTMA_BasicSetting", 5m,
-            "CB_SubCommand_GB_GTRTO_BasicSetting", 2, "CB_MaskChoice_BaseChoice", 1,
-            "CLB_Mask_GTRTO_MaskSettings", 0x10000011L, "CB_DigitalInputID_GB_GTSOS_BasicSetting", 1,
-            "CB_MotionThreshold_GB_GTTOW_OtherSetting", 2, "CLB_ResponseMask_GB_GTHRM_MaskSettings", 0xF000F0L,
-            "TB_PhoneNumber10_GB_GTHMC_PhoneNumberListSetting", "+15550100", "COB_OutputID_GTBZA", 2,
-            "NUD_RMD_RoamList_End", 3m, "TB_RMD_RoamLst_3", "310260", "TB_RMD_BlackLst_20", "99999",
+            "TB_APN_GB_GTBSI_GPRSSetting", "apn.example", "CB_ReportMode_GB_GTSRI_BasicSetting", "2",
+            "CB_SACKEnable_GB_GTSRI_OtherSetting", "1", "IPC_BackupServerIP_GB_GTSRI_BackendServerSetting", "10.1.2.3",
+            "NUD_ODOInitialMileage_GB_GTCFG_OdographSetting", "12.5", "CLB_EventMask_GB_GTCFG_MaskSetting", "1A5",
+            "CB_GSMReport_GB_GTCFG_MaskSetting", "2", "CLB_GSMReport_GB_GTCFG_MaskSetting", "5",
+            "CB_Sign_GB_GTTMA_BasicSetting", "1", "NUD_HourOffset_GB_GTTMA_BasicSetting", "5",
+            "CB_SubCommand_GB_GTRTO_BasicSetting", "2", "CB_MaskChoice_BaseChoice", "1",
+            "CLB_Mask_GTRTO_MaskSettings", "10000011", "CB_DigitalInputID_GB_GTSOS_BasicSetting", "1",
+            "CB_MotionThreshold_GB_GTTOW_OtherSetting", "2", "CLB_ResponseMask_GB_GTHRM_MaskSettings", "F000F0",
+            "TB_PhoneNumber10_GB_GTHMC_PhoneNumberListSetting", "+15550100", "COB_OutputID_GTBZA", "2",
+            "NUD_RMD_RoamList_End", "3", "TB_RMD_RoamLst_3", "310260", "TB_RMD_BlackLst_20", "99999",
         };
-
-        static void Set(MainForm form, string name, object value)
-        {
-            Control c = Ui.Get<Control>(form, name);
-            if (c is CheckedListBox)
-                for (int i = 0; i < ((CheckedListBox)c).Items.Count; i++)
-                    ((CheckedListBox)c).SetItemChecked(i, ((long)value & (1L << i)) != 0);
-            else if (c is ComboBox)
-                ((ComboBox)c).SelectedIndex = (int)value;
-            else if (c is CheckBox)
-                ((CheckBox)c).Checked = (bool)value;
-            else if (c is NumericUpDown)
-                ((NumericUpDown)c).Value = (decimal)value;
-            else
-                c.Text = (string)value;
-        }
-
-        static object Value(MainForm form, string name)
-        {
-            Control c = Ui.Get<Control>(form, name);
-            CheckedListBox clb = c as CheckedListBox;
-            if (clb != null)
-                return Enumerable.Range(0, clb.Items.Count).Where(clb.GetItemChecked).Sum(i => 1L << i);
-            if (c is ComboBox)
-                return ((ComboBox)c).SelectedIndex;
-            if (c is CheckBox)
-                return ((CheckBox)c).Checked;
-            if (c is NumericUpDown)
-                return ((NumericUpDown)c).Value;
-            return c.Text;
-        }
 
         // Runs open, answering the file dialog it shows (Mono's own form) with path and Save or Open.
         static void WithFileDialog(string path, Action open)
@@ -81,9 +50,15 @@ namespace GV55.Tests
             }
         }
 
-        // A new empty folder, made LastSavePath: the program's file dialogs open there.
+        static string s_lastSavePath, s_lastOpenComPort;
+
+        // A new empty folder, made LastSavePath: the program's file dialogs open there. The user's
+        // settings that the test and the program change are kept for Remove to put back.
         static string TempFolder()
         {
+            Settings.Default.Reload();  // Save writes every setting: the user's, not what other tests left in memory
+            s_lastSavePath = Settings.Default.LastSavePath;
+            s_lastOpenComPort = Settings.Default.LastOpenComPort;
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "gv55" + Guid.NewGuid().ToString("N"))).FullName;
             Settings.Default.LastSavePath = dir;
             return dir;
@@ -95,7 +70,8 @@ namespace GV55.Tests
                 if (form != null)
                     form.Dispose();
             Directory.Delete(dir, true);
-            Settings.Default.LastSavePath = "";
+            Settings.Default.LastSavePath = s_lastSavePath;
+            Settings.Default.LastOpenComPort = s_lastOpenComPort;
             Settings.Default.Save();
         }
 
@@ -107,7 +83,7 @@ namespace GV55.Tests
             try
             {
                 for (int i = 0; i < Values.Length; i += 2)
-                    Set(a, (string)Values[i], Values[i + 1]);
+                    Ui.Set(a, (string)Values[i], (string)Values[i + 1]);
                 a.READDATA_GTIOB_ITEM_LIST[0] = new READDATA_GTIOB_ITEM { IOBID = 0, InputMask = 0x3, TriggerMask = 0x1, SamplePeriod = 5,
                     OutputID = 1, OutputActive = true, Duration = 3, ToggleTimes = 4 };
                 a.READDATA_GTGEO_ITEM_LIST[0] = new READDATA_GTGEO_ITEM { GEOID = 0, Mode = 1, Longitude = 113.123456m, Latitude = -22.5m,
@@ -123,11 +99,11 @@ namespace GV55.Tests
                 b = Ui.StartMainForm("");
                 Ui.Call(b, "LL_GTGEO_LinkClicked", null, null);  // its input events write the page into its slot
                 for (int i = 0; i < Values.Length; i += 2)
-                    Assert.False(Value(a, (string)Values[i]).Equals(Value(b, (string)Values[i])), "default " + Values[i]);
+                    Assert.False(Ui.Value(a, (string)Values[i]).Equals(Ui.Value(b, (string)Values[i])), "default " + Values[i]);
                 Assert.True((bool)Ui.Call(b, "LoadConfiguration", path));
                 Assert.Equal(new string[] { "Loading all configuration is successful!" }, Ui.Messages);
                 for (int i = 0; i < Values.Length; i += 2)
-                    Assert.True(Value(a, (string)Values[i]).Equals(Value(b, (string)Values[i])), (string)Values[i]);
+                    Assert.True(Ui.Value(a, (string)Values[i]).Equals(Ui.Value(b, (string)Values[i])), (string)Values[i]);
                 Assert.Equal(Ui.Get<Dictionary<string, string>>(a, "dicCommandList"), Ui.Get<Dictionary<string, string>>(b, "dicCommandList"));
                 foreach (string list in new string[] { "READDATA_GTIOB_ITEM_LIST", "READDATA_GTGEO_ITEM_LIST", "READDATA_GTFFC_ITEM_LIST",
                     "READDATA_GTCMD_ITME_LIST", "READDATA_GTUDF_ITME_LIST" })
@@ -137,8 +113,8 @@ namespace GV55.Tests
                         Assert.Equal(Convert.ToString(slotsA.GetValue(i)), Convert.ToString(slotsB.GetValue(i)));
                 }
                 // The selected slots (GEO 0, CMD 0) are shown on their pages.
-                Assert.Equal(-22.5m, Value(b, "NUD_Latitude_GB_GTGEO_GeoFenceSetting"));
-                Assert.Equal("AT+GTRTO=gv55,1,,,,,,FFFF$", Value(b, "TB_CommandString_GB_GTCMD_MainSettings"));
+                Assert.Equal("-22.5", Ui.Value(b, "NUD_Latitude_GB_GTGEO_GeoFenceSetting"));
+                Assert.Equal("AT+GTRTO=gv55,1,,,,,,FFFF$", Ui.Value(b, "TB_CommandString_GB_GTCMD_MainSettings"));
             }
             finally
             {
@@ -154,7 +130,7 @@ namespace GV55.Tests
             MainForm form = Ui.StartMainForm("");
             try
             {
-                Set(form, "TB_APN_GB_GTBSI_GPRSSetting", "apn.before");
+                Ui.Set(form, "TB_APN_GB_GTBSI_GPRSSetting", "apn.before");
                 Ui.Call(form, "UpdateAllCommandBox", "");
                 Dictionary<string, string> before = new Dictionary<string, string>(Ui.Get<Dictionary<string, string>>(form, "dicCommandList"));
                 Ui.Messages.Clear();
@@ -162,8 +138,8 @@ namespace GV55.Tests
                 WithFileDialog(path, () => Ui.Call(form, "TSB_RealAllConfigurationFromFile_Click", null, EventArgs.Empty));
                 Assert.Equal(new string[] { "Loading all configuration failed! " + Path.GetFileName(path) + " is not a saved configuration." }, Ui.Messages);
                 Assert.Equal(before, Ui.Get<Dictionary<string, string>>(form, "dicCommandList"));
-                Assert.Equal("apn.before", Value(form, "TB_APN_GB_GTBSI_GPRSSetting"));
-                Assert.Equal(0, Value(form, "CB_Sign_GB_GTTMA_BasicSetting"));
+                Assert.Equal("apn.before", Ui.Value(form, "TB_APN_GB_GTBSI_GPRSSetting"));
+                Assert.Equal("0", Ui.Value(form, "CB_Sign_GB_GTTMA_BasicSetting"));
             }
             finally
             {
@@ -179,14 +155,14 @@ namespace GV55.Tests
             MainForm form = Ui.StartMainForm("");
             try
             {
-                Set(form, "TB_APN_GB_GTBSI_GPRSSetting", "apn.before");
-                Set(form, "NUD_MinuteOffset_GB_GTTMA_BasicSetting", 30m);
+                Ui.Set(form, "TB_APN_GB_GTBSI_GPRSSetting", "apn.before");
+                Ui.Set(form, "NUD_MinuteOffset_GB_GTTMA_BasicSetting", "30");
                 Ui.Messages.Clear();
                 Assert.False((bool)Ui.Call(form, "LoadConfiguration", path));
-                Assert.Equal(1, Value(form, "CB_Sign_GB_GTTMA_BasicSetting"));
-                Assert.Equal(5m, Value(form, "NUD_HourOffset_GB_GTTMA_BasicSetting"));
-                Assert.Equal(30m, Value(form, "NUD_MinuteOffset_GB_GTTMA_BasicSetting"));
-                Assert.Equal("apn.before", Value(form, "TB_APN_GB_GTBSI_GPRSSetting"));
+                Assert.Equal("1", Ui.Value(form, "CB_Sign_GB_GTTMA_BasicSetting"));
+                Assert.Equal("5", Ui.Value(form, "NUD_HourOffset_GB_GTTMA_BasicSetting"));
+                Assert.Equal("30", Ui.Value(form, "NUD_MinuteOffset_GB_GTTMA_BasicSetting"));
+                Assert.Equal("apn.before", Ui.Value(form, "TB_APN_GB_GTBSI_GPRSSetting"));
                 Assert.StartsWith("Loading all configuration failed! Missing or not valid, so left unchanged: GTBSI, GTSRI,", Ui.Messages[0]);
                 Assert.Contains("GTTMA MinuteOffset, GTTMA DaylightSaving, GTTMA UTCTime", Ui.Messages[0]);
             }

@@ -8,7 +8,7 @@ namespace GV55.Tests
     public class Pages1Tests
     {
         // Per page: { control, value sent, other value set before the read-back } in protocol
-        // order, and the command those values give. A mask is a long, item i = bit i.
+        // order, and the command those values give. A mask is hex, item i = bit i.
         static readonly Dictionary<string, object[][]> Inputs = new Dictionary<string, object[][]>
         {
             { "GTBSI", new object[][] {
@@ -16,67 +16,67 @@ namespace GV55.Tests
                 new object[] { "TB_APNUserName_GB_GTBSI_GPRSSetting", "user", "" },
                 new object[] { "TB_APNPassword_GB_GTBSI_GPRSSetting", "secret", "y" } } },
             { "GTSRI", new object[][] {
-                new object[] { "CB_ReportMode_GB_GTSRI_BasicSetting", 3, 0 },
-                new object[] { "CB_BufferMode_GB_GTSRI_OtherSetting", 2, 1 },
+                new object[] { "CB_ReportMode_GB_GTSRI_BasicSetting", "3", "0" },
+                new object[] { "CB_BufferMode_GB_GTSRI_OtherSetting", "2", "1" },
                 new object[] { "TB_MainServerIP_GB_GTSRI_BackendServerSetting", "gps.example.com", "" },
-                new object[] { "NUD_MainServerPort_GB_GTSRI_BackendServerSetting", 5000, 0 },
+                new object[] { "NUD_MainServerPort_GB_GTSRI_BackendServerSetting", "5000", "0" },
                 new object[] { "IPC_BackupServerIP_GB_GTSRI_BackendServerSetting", "10.0.0.2", "" },
-                new object[] { "NUD_BackupServerPort_GB_GTSRI_BackendServerSetting", 6000, 0 },
+                new object[] { "NUD_BackupServerPort_GB_GTSRI_BackendServerSetting", "6000", "0" },
                 new object[] { "TB_SMSGateway_GB_GTSRI_OtherSetting", "+8613800000000", "" },
-                new object[] { "NUD_HeartbeatInterval_GB_GTSRI_OtherSetting", 30, 0 },
-                new object[] { "CB_SACKEnable_GB_GTSRI_OtherSetting", true, false },
-                new object[] { "CB_ProtocolFormat_GB_GTSRI_OtherSetting", 1, 0 },
-                new object[] { "CB_SMSACKEnable_GB_GTSRI_BackendServerSetting", true, false } } },
+                new object[] { "NUD_HeartbeatInterval_GB_GTSRI_OtherSetting", "30", "0" },
+                new object[] { "CB_SACKEnable_GB_GTSRI_OtherSetting", "1", "0" },
+                new object[] { "CB_ProtocolFormat_GB_GTSRI_OtherSetting", "1", "0" },
+                new object[] { "CB_SMSACKEnable_GB_GTSRI_BackendServerSetting", "1", "0" } } },
             { "GTQSS", new object[][] {
                 new object[] { "TB_APN_GB_GTQSS_GPRSSetting", "internet", "" },
                 new object[] { "TB_APNUserName_GB_GTQSS_GPRSSetting", "u", "" },
                 new object[] { "TB_APNPassword_GB_GTQSS_GPRSSetting", "p", "" },
-                new object[] { "CB_ReportMode_GB_GTQSS_BasicSetting", 4, 0 },
-                new object[] { "CB_BufferMode_GB_GTQSS_OtherSetting", 0, 1 },
+                new object[] { "CB_ReportMode_GB_GTQSS_BasicSetting", "4", "0" },
+                new object[] { "CB_BufferMode_GB_GTQSS_OtherSetting", "0", "1" },
                 new object[] { "TB_MainServerIP_GB_GTQSS_BackendServerSetting", "1.2.3.4", "" },
-                new object[] { "NUD_MainServerPort_GB_GTQSS_BackendServerSetting", 8080, 0 },
+                new object[] { "NUD_MainServerPort_GB_GTQSS_BackendServerSetting", "8080", "0" },
                 new object[] { "IPC_BackupServerIP_GB_GTQSS_BackendServerSetting", "10.0.0.3", "" },
-                new object[] { "NUD_BackupServerPort_GB_GTQSS_BackendServerSetting", 9090, 0 },
+                new object[] { "NUD_BackupServerPort_GB_GTQSS_BackendServerSetting", "9090", "0" },
                 new object[] { "TB_SMSGateway_GB_GTQSS_OtherSetting", "12345", "" },
-                new object[] { "NUD_HeartbeatInterval_GB_GTQSS_OtherSetting", 5, 0 },
-                new object[] { "CB_SACKEnable_GB_GTQSS_OtherSetting", true, false },
-                new object[] { "CB_ProtocolFormat_GB_GTQSS_OtherSetting", 1, 0 } } },
+                new object[] { "NUD_HeartbeatInterval_GB_GTQSS_OtherSetting", "5", "0" },
+                new object[] { "CB_SACKEnable_GB_GTQSS_OtherSetting", "1", "0" },
+                new object[] { "CB_ProtocolFormat_GB_GTQSS_OtherSetting", "1", "0" } } },
             { "GTCFG", new object[][] {
                 new object[] { "TB_NewPassword_GB_GTCFG_OtherSetting", "pw2", "" },
                 new object[] { "TB_DeviceName_GB_GTCFG_OtherSetting", "truck7", "gv55n" },
-                new object[] { "CB_ODOEnable_GB_GTCFG_OdographSetting", true, false },
-                new object[] { "NUD_ODOInitialMileage_GB_GTCFG_OdographSetting", 12.5m, 0 },
-                new object[] { "CLB_ReportCompositionMask_GB_GTCFG_MaskSetting", 0x45L, 0x3FL },
-                new object[] { "CB_PowerSavingEnable_GB_GTCFG_BooleanSetting", 2, 0 },
-                new object[] { "CLB_EventMask_GB_GTCFG_MaskSetting", 0x1403L, 0x3FFFL },
-                new object[] { "CB_LEDOn_GB_GTCFG_BooleanSetting", true, false },
-                new object[] { "CB_InfoReportEnable_GB_GTCFG_OtherSetting", true, false },
-                new object[] { "NUD_InfoReportInterval_GB_GTCFG_OtherSetting", 600, 300 },
-                new object[] { "CB_LocationByCall_CB_GTCFG_OtherFunctionSettings", 3, 0 },
-                new object[] { "CLB_FeatureSwitchMask_GB_GTCFG_MaskSetting", 1L, 0L },
-                new object[] { "CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting", 1, 0 },
-                new object[] { "CB_AgpsMode_GB_GTCFG_BooleanSetting", true, false },
-                new object[] { "CB_GSMReport_GB_GTCFG_MaskSetting", 2, 0 },
-                new object[] { "CLB_GSMReport_GB_GTCFG_MaskSetting", 0x15L, 0xFL },
-                new object[] { "NUD_GPSLostTime_GB_GTCFG_OtherFunctionSettings", 10, 0 } } },
+                new object[] { "CB_ODOEnable_GB_GTCFG_OdographSetting", "1", "0" },
+                new object[] { "NUD_ODOInitialMileage_GB_GTCFG_OdographSetting", "12.5", "0" },
+                new object[] { "CLB_ReportCompositionMask_GB_GTCFG_MaskSetting", "45", "3F" },
+                new object[] { "CB_PowerSavingEnable_GB_GTCFG_BooleanSetting", "2", "0" },
+                new object[] { "CLB_EventMask_GB_GTCFG_MaskSetting", "1403", "3FFF" },
+                new object[] { "CB_LEDOn_GB_GTCFG_BooleanSetting", "1", "0" },
+                new object[] { "CB_InfoReportEnable_GB_GTCFG_OtherSetting", "1", "0" },
+                new object[] { "NUD_InfoReportInterval_GB_GTCFG_OtherSetting", "600", "300" },
+                new object[] { "CB_LocationByCall_CB_GTCFG_OtherFunctionSettings", "3", "0" },
+                new object[] { "CLB_FeatureSwitchMask_GB_GTCFG_MaskSetting", "1", "0" },
+                new object[] { "CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting", "1", "0" },
+                new object[] { "CB_AgpsMode_GB_GTCFG_BooleanSetting", "1", "0" },
+                new object[] { "CB_GSMReport_GB_GTCFG_MaskSetting", "2", "0" },
+                new object[] { "CLB_GSMReport_GB_GTCFG_MaskSetting", "15", "F" },
+                new object[] { "NUD_GPSLostTime_GB_GTCFG_OtherFunctionSettings", "10", "0" } } },
             { "GTPIN", new object[][] {
-                new object[] { "CB_EnableAutoUnlockPIN_GB_GTPIN_BasicSetting", true, false },
+                new object[] { "CB_EnableAutoUnlockPIN_GB_GTPIN_BasicSetting", "1", "0" },
                 new object[] { "TB_PIN_GB_GTPIN_BasicSetting", "1234", "" } } },
             { "GTTMA", new object[][] {
-                new object[] { "CB_Sign_GB_GTTMA_BasicSetting", 1, 0 },
-                new object[] { "NUD_HourOffset_GB_GTTMA_BasicSetting", 5, 0 },
-                new object[] { "NUD_MinuteOffset_GB_GTTMA_BasicSetting", 30, 0 },
-                new object[] { "CB_DaylightSaving_GB_GTTMA_BasicSetting", true, false },
+                new object[] { "CB_Sign_GB_GTTMA_BasicSetting", "1", "0" },
+                new object[] { "NUD_HourOffset_GB_GTTMA_BasicSetting", "5", "0" },
+                new object[] { "NUD_MinuteOffset_GB_GTTMA_BasicSetting", "30", "0" },
+                new object[] { "CB_DaylightSaving_GB_GTTMA_BasicSetting", "1", "0" },
                 new object[] { "TB_UTCTime_GB_GTTMA_BasicSetting", "20240102030405", "" } } },
             { "GTDOG", new object[][] {
-                new object[] { "CB_Mode_GB_GTDOG_BasicSetting", 1, 0 },
-                new object[] { "NUD_IgnitionFrequency_GB_GTDOG_BasicSetting", 90, 60 },
-                new object[] { "NUD_Interval_GB_GTDOG_BasicSetting", 7, 30 },
+                new object[] { "CB_Mode_GB_GTDOG_BasicSetting", "1", "0" },
+                new object[] { "NUD_IgnitionFrequency_GB_GTDOG_BasicSetting", "90", "60" },
+                new object[] { "NUD_Interval_GB_GTDOG_BasicSetting", "7", "30" },
                 new object[] { "TB_Time_GB_GTDOG_BasicSetting", "0315", "0200" },
-                new object[] { "CB_ReportBeforeReboot_GB_GTDOG_OtherSetting", true, false },
-                new object[] { "CB_InputID_GB_GTDOG_OtherSetting", 1, 0 },
-                new object[] { "NUD_GSMInterval_GB_GTDOG_OtherSetting", 120, 60 },
-                new object[] { "NUD_PDPInterval_GB_GTDOG_OtherSetting", 0, 60 } } },
+                new object[] { "CB_ReportBeforeReboot_GB_GTDOG_OtherSetting", "1", "0" },
+                new object[] { "CB_InputID_GB_GTDOG_OtherSetting", "1", "0" },
+                new object[] { "NUD_GSMInterval_GB_GTDOG_OtherSetting", "120", "60" },
+                new object[] { "NUD_PDPInterval_GB_GTDOG_OtherSetting", "0", "60" } } },
         };
 
         static readonly Dictionary<string, string> Expected = new Dictionary<string, string>
@@ -90,49 +90,6 @@ namespace GV55.Tests
             { "GTDOG", "AT+GTDOG=gv55,1,90,7,0315,,1,1,,120,0,,FFFF$" },
         };
 
-        // Sets a control the way the user's input does: each change raises the control's own event.
-        static void Set(Control c, object value)
-        {
-            if (c is CheckedListBox)
-            {
-                CheckedListBox clb = (CheckedListBox)c;
-                for (int i = 0; i < clb.Items.Count; i++)
-                    clb.SetItemChecked(i, (Convert.ToInt64(value) & (1L << i)) != 0);
-            }
-            else if (c is ComboBox)
-                ((ComboBox)c).SelectedIndex = (int)value;
-            else if (c is NumericUpDown)
-                ((NumericUpDown)c).Value = Convert.ToDecimal(value);
-            else if (c is CheckBox)
-                ((CheckBox)c).Checked = (bool)value;
-            else
-                c.Text = (string)value;
-        }
-
-        static object Value(Control c)
-        {
-            if (c is CheckedListBox)
-            {
-                long mask = 0;
-                for (int i = 0; i < ((CheckedListBox)c).Items.Count; i++)
-                    if (((CheckedListBox)c).GetItemChecked(i))
-                        mask |= 1L << i;
-                return mask;
-            }
-            if (c is ComboBox)
-                return ((ComboBox)c).SelectedIndex;
-            if (c is NumericUpDown)
-                return ((NumericUpDown)c).Value;
-            if (c is CheckBox)
-                return ((CheckBox)c).Checked;
-            return c.Text;
-        }
-
-        static object Normal(object value)
-        {
-            return value is int ? Convert.ToDecimal(value) : value;
-        }
-
         static MainForm OpenPage(string page)
         {
             MainForm form = Ui.StartMainForm("");
@@ -140,15 +97,10 @@ namespace GV55.Tests
             return form;
         }
 
-        static string Preview(MainForm form)
-        {
-            return Ui.Get<TextBox>(form, "TB_Command").Text;
-        }
-
         // Field n of the preview, counted as in the protocol tables (the password is field 0).
         static string Field(MainForm form, int n)
         {
-            return Preview(form).Split(',')[n];
+            return Ui.Preview(form).Split(',')[n];
         }
 
         [Theory]
@@ -165,25 +117,22 @@ namespace GV55.Tests
             try
             {
                 foreach (object[] row in Inputs[page])
-                    Set(Ui.Get<Control>(form, (string)row[0]), row[1]);
+                    Ui.Set(form, (string)row[0], (string)row[1]);
                 string expected = Expected[page];
-                string sent = Preview(form);
+                string sent = Ui.Preview(form);
                 Assert.Equal(expected, sent);
                 Assert.Equal(expected, Ui.Get<Dictionary<string, string>>(form, "dicCommandList")[page]);
 
                 foreach (object[] row in Inputs[page])
-                    Set(Ui.Get<Control>(form, (string)row[0]), row[2]);
-                Assert.NotEqual(expected, Preview(form));
+                    Ui.Set(form, (string)row[0], (string)row[2]);
+                Assert.NotEqual(expected, Ui.Preview(form));
                 // The reply carries the sent fields without password, serial number and '$'.
                 string prefix = "AT+" + page + "=gv55,";
                 string[] fields = sent.Substring(prefix.Length, sent.Length - prefix.Length - ",FFFF$".Length).Split(',');
                 Ui.Call(form, "UpdateReadDataInner", page, fields, "");
                 foreach (object[] row in Inputs[page])
-                {
-                    Control c = Ui.Get<Control>(form, (string)row[0]);
-                    Assert.True(Normal(row[1]).Equals(Normal(Value(c))), (string)row[0] + " = " + Value(c));
-                }
-                Assert.Equal(expected, Preview(form));
+                    Assert.True(row[1].Equals(Ui.Value(form, (string)row[0])), (string)row[0] + " = " + Ui.Value(form, (string)row[0]));
+                Assert.Equal(expected, Ui.Preview(form));
             }
             finally
             {
@@ -291,7 +240,7 @@ namespace GV55.Tests
                     Ui.Call(form, "btnExecuteCmd_Click", null, null);
                     Assert.True(Ui.PumpUntil(() => Program.strPassword == "pw2", 20000));
                     Assert.StartsWith("AT+GTBSI=pw2,", Ui.Get<Dictionary<string, string>>(form, "dicCommandList")["GTBSI"]);
-                    Assert.StartsWith("AT+GTCFG=pw2,pw2,", Preview(form));
+                    Assert.StartsWith("AT+GTCFG=pw2,pw2,", Ui.Preview(form));
                 }
                 finally
                 {

@@ -95,53 +95,6 @@ namespace GV55.Tests
             { "GTDIS", "AT+GTDIS=gv55,0,5,,1,1,1,15,4,,,,,,FFFF$" },
         };
 
-        static void Set(Control c, string value)
-        {
-            if (c is NumericUpDown)
-                ((NumericUpDown)c).Value = decimal.Parse(value);
-            else if (c is CheckBox)
-                ((CheckBox)c).Checked = value == "1";
-            else if (c is ComboBox)
-                ((ComboBox)c).SelectedIndex = int.Parse(value);
-            else if (c is CheckedListBox)
-            {
-                // One item at a time, as the user ticks them: each change raises ItemCheck.
-                CheckedListBox clb = (CheckedListBox)c;
-                int mask = Convert.ToInt32(value, 16);
-                for (int i = 0; i < clb.Items.Count; i++)
-                    clb.SetItemChecked(i, (mask & (1 << i)) != 0);
-            }
-            else
-                c.Text = value;
-        }
-
-        static string State(Control c)
-        {
-            if (c is NumericUpDown)
-                return ((NumericUpDown)c).Value.ToString();
-            if (c is CheckBox)
-                return ((CheckBox)c).Checked ? "1" : "0";
-            if (c is ComboBox)
-                return ((ComboBox)c).SelectedIndex.ToString();
-            if (c is CheckedListBox)
-            {
-                CheckedListBox clb = (CheckedListBox)c;
-                int mask = 0;
-                for (int i = 0; i < clb.Items.Count; i++)
-                    if (clb.GetItemChecked(i))
-                        mask |= 1 << i;
-                return mask.ToString("X");
-            }
-            return c.Text;
-        }
-
-        static string Preview(MainForm form, string page)
-        {
-            string text = Ui.Get<TextBox>(form, "TB_Command").Text;
-            Assert.Equal(text, Ui.Get<Dictionary<string, string>>(form, "dicCommandList")[page]);
-            return text;
-        }
-
         [Theory]
         [InlineData("GTFRI")]
         [InlineData("GTOWH")]
@@ -159,20 +112,20 @@ namespace GV55.Tests
                 string[,] inputs = Inputs[page];
                 int n = inputs.GetLength(0);
                 for (int i = 0; i < n; i++)
-                    Set(Ui.Get<Control>(form, inputs[i, 0]), inputs[i, 1]);
+                    Ui.Set(form, inputs[i, 0], inputs[i, 1]);
                 string command = Expected[page];
-                Assert.Equal(command, Preview(form, page));
+                Assert.Equal(command, Ui.Preview(form, page));
 
                 for (int i = 0; i < n; i++)
-                    Set(Ui.Get<Control>(form, inputs[i, 0]), inputs[i, 2]);
-                Assert.NotEqual(command, Preview(form, page));
+                    Ui.Set(form, inputs[i, 0], inputs[i, 2]);
+                Assert.NotEqual(command, Ui.Preview(form, page));
 
                 string prefix = "AT+" + page + "=gv55,";
                 string[] reply = command.Substring(prefix.Length, command.Length - prefix.Length - ",FFFF$".Length).Split(',');
                 Ui.Call(form, "UpdateReadDataInner", page, reply, "");
                 for (int i = 0; i < n; i++)
-                    Assert.True(inputs[i, 1] == State(Ui.Get<Control>(form, inputs[i, 0])), inputs[i, 0]);
-                Assert.Equal(command, Preview(form, page));
+                    Assert.True(inputs[i, 1] == Ui.Value(form, inputs[i, 0]), inputs[i, 0]);
+                Assert.Equal(command, Ui.Preview(form, page));
             }
             finally
             {
@@ -190,10 +143,10 @@ namespace GV55.Tests
                 NumericUpDown igf = Ui.Get<NumericUpDown>(form, "NUD_IGFReportInterval_GB_GTFRI_OtherSetting");
                 igf.Value = 3;
                 Assert.Equal(5m, igf.Value);
-                Assert.Equal("5", Preview(form, "GTFRI").Split(',')[13]);
+                Assert.Equal("5", Ui.Preview(form, "GTFRI").Split(',')[13]);
                 igf.Value = 0;
                 Assert.Equal(0m, igf.Value);
-                Assert.Equal("0", Preview(form, "GTFRI").Split(',')[13]);
+                Assert.Equal("0", Ui.Preview(form, "GTFRI").Split(',')[13]);
             }
             finally
             {
@@ -212,10 +165,10 @@ namespace GV55.Tests
                 CheckedListBox days = Ui.Get<CheckedListBox>(form, "CLB_DayOfWork_GB_GTOWH_BasicSetting");
                 Ui.Raise(all, "OnClick", EventArgs.Empty);
                 Assert.Equal(7, days.CheckedItems.Count);
-                Assert.Equal("7F", Preview(form, "GTOWH").Split(',')[2]);
+                Assert.Equal("7F", Ui.Preview(form, "GTOWH").Split(',')[2]);
                 Ui.Raise(all, "OnClick", EventArgs.Empty);
                 Assert.Empty(days.CheckedItems);
-                Assert.Equal("0", Preview(form, "GTOWH").Split(',')[2]);
+                Assert.Equal("0", Ui.Preview(form, "GTOWH").Split(',')[2]);
             }
             finally
             {

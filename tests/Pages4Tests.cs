@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Globalization;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,55 +54,10 @@ namespace GV55.Tests
                 "CB_SubCommand_GB_GTRTO_BasicSetting=2", "CB_MaskChoice_BaseChoice=1", "CLB_Mask_GTRTO_MaskSettings=5" } },
         };
 
-        // Sets a control as the user would, in the protocol's encoding (check box 1/0, combo index, mask hex).
-        static void Set(Control ctl, string value)
-        {
-            if (ctl is NumericUpDown)
-                ((NumericUpDown)ctl).Value = decimal.Parse(value, CultureInfo.InvariantCulture);
-            else if (ctl is CheckBox)
-                ((CheckBox)ctl).Checked = value == "1";
-            else if (ctl is ComboBox)
-                ((ComboBox)ctl).SelectedIndex = int.Parse(value);
-            else if (ctl is CheckedListBox)
-            {
-                CheckedListBox clb = (CheckedListBox)ctl;
-                long mask = Convert.ToInt64(value, 16);
-                for (int i = 0; i < clb.Items.Count; i++)
-                    clb.SetItemChecked(i, (mask & (1L << i)) != 0);
-            }
-            else
-                ctl.Text = value;
-        }
-
-        static string Value(Control ctl)
-        {
-            if (ctl is NumericUpDown)
-                return ((NumericUpDown)ctl).Value.ToString(CultureInfo.InvariantCulture);
-            if (ctl is CheckBox)
-                return ((CheckBox)ctl).Checked ? "1" : "0";
-            if (ctl is ComboBox)
-                return ((ComboBox)ctl).SelectedIndex.ToString();
-            if (ctl is CheckedListBox)
-            {
-                CheckedListBox clb = (CheckedListBox)ctl;
-                long mask = 0;
-                for (int i = 0; i < clb.Items.Count; i++)
-                    if (clb.GetItemChecked(i))
-                        mask |= 1L << i;
-                return mask.ToString("X");
-            }
-            return ctl.Text;
-        }
-
-        static string Preview(MainForm form)
-        {
-            return Ui.Get<TextBox>(form, "TB_Command").Text;
-        }
-
         // Field n of the previewed command (1 = the first field after the password).
         static string Field(MainForm form, int n)
         {
-            return Preview(form).Split(',')[n];
+            return Ui.Preview(form).Split(',')[n];
         }
 
         [Theory]
@@ -123,31 +77,31 @@ namespace GV55.Tests
             try
             {
                 Ui.Call(form, c[0] + "_LinkClicked", null, null);
-                List<Control> controls = new List<Control>();
+                List<string> controls = new List<string>();
                 List<string> values = new List<string>();
                 List<string> defaults = new List<string>();
                 for (int i = 2; i < c.Length; i++)
                 {
-                    Control ctl = Ui.Get<Control>(form, c[i].Substring(0, c[i].IndexOf('=')));
+                    string ctl = c[i].Substring(0, c[i].IndexOf('='));
                     controls.Add(ctl);
                     values.Add(c[i].Substring(c[i].IndexOf('=') + 1));
-                    defaults.Add(Value(ctl));
-                    Set(ctl, values[values.Count - 1]);
+                    defaults.Add(Ui.Value(form, ctl));
+                    Ui.Set(form, ctl, values[values.Count - 1]);
                 }
-                Assert.Equal(c[1], Preview(form));
+                Assert.Equal(c[1], Ui.Preview(form));
                 Assert.Equal(c[1], Ui.Get<Dictionary<string, string>>(form, "dicCommandList")[page]);
                 if (page == "GTRTO")
                     return;  // never read: btnRead is disabled on its page
 
                 for (int i = 0; i < controls.Count; i++)
-                    Set(controls[i], defaults[i]);
-                Assert.NotEqual(c[1], Preview(form));
+                    Ui.Set(form, controls[i], defaults[i]);
+                Assert.NotEqual(c[1], Ui.Preview(form));
                 string prefix = "AT+" + page + "=gv55,";
                 string[] fields = c[1].Substring(prefix.Length, c[1].Length - prefix.Length - ",FFFF$".Length).Split(',');
                 Ui.Call(form, "UpdateReadDataInner", page, fields, "");
                 for (int i = 0; i < controls.Count; i++)
-                    Assert.Equal(values[i], Value(controls[i]));
-                Assert.Equal(c[1], Preview(form));
+                    Assert.Equal(values[i], Ui.Value(form, controls[i]));
+                Assert.Equal(c[1], Ui.Preview(form));
             }
             finally
             {
@@ -185,7 +139,7 @@ namespace GV55.Tests
                 Ui.Call(form, "LL_GTHRM_LinkClicked", null, null);
                 foreach (string mask in new string[] { "Response", "Event", "Information", "CRD" })
                     Ui.Raise(Ui.Get<CheckBox>(form, "CB_CheckAll" + mask + "Mask_GB_GTHRM_MaskSettings"), "OnClick", EventArgs.Empty);
-                Assert.Equal("AT+GTHRM=gv55,,,7F,FFFFFF,FFFFFF,FFFF,EF,7F,,,,FFFF$", Preview(form));
+                Assert.Equal("AT+GTHRM=gv55,,,7F,FFFFFF,FFFFFF,FFFF,EF,7F,,,,FFFF$", Ui.Preview(form));
             }
             finally
             {
@@ -203,11 +157,11 @@ namespace GV55.Tests
                 ComboBox single = Ui.Get<ComboBox>(form, "CB_SingleATcommand_GB_GTRTO_BasicSetting");
                 Ui.Get<ComboBox>(form, "CB_SubCommand_GB_GTRTO_BasicSetting").SelectedIndex = 2;
                 single.SelectedIndex = 3;
-                Assert.Equal("AT+GTRTO=gv55,2,CFG,,,,,FFFF$", Preview(form));
+                Assert.Equal("AT+GTRTO=gv55,2,CFG,,,,,FFFF$", Ui.Preview(form));
                 Assert.True(single.Enabled);
 
                 Ui.Get<ComboBox>(form, "CB_SubCommand_GB_GTRTO_BasicSetting").SelectedIndex = 14;
-                Assert.Equal("AT+GTRTO=gv55,11,,,,,,FFFF$", Preview(form));
+                Assert.Equal("AT+GTRTO=gv55,11,,,,,,FFFF$", Ui.Preview(form));
                 Assert.Equal("", single.Text);
                 Assert.False(single.Enabled);
                 Assert.False(Ui.Get<CheckedListBox>(form, "CLB_Mask_GTRTO_MaskSettings").Enabled);
@@ -233,12 +187,12 @@ namespace GV55.Tests
                 Assert.False(Ui.Get<ComboBox>(form, "CB_SingleATcommand_GB_GTRTO_BasicSetting").Visible);
                 Assert.Equal(320, group.Height);
                 Ui.Raise(Ui.Get<CheckBox>(form, "CB_CheckAll_GTRTO_MaskSettings"), "OnClick", EventArgs.Empty);
-                Assert.Equal("AT+GTRTO=gv55,2,000000003FFFFFFF,,,,,FFFF$", Preview(form));
+                Assert.Equal("AT+GTRTO=gv55,2,000000003FFFFFFF,,,,,FFFF$", Ui.Preview(form));
 
                 Ui.Get<ComboBox>(form, "CB_MaskChoice_BaseChoice").SelectedIndex = 0;
                 Assert.False(clb.Visible);
                 Assert.Equal(141, group.Height);
-                Assert.Equal("AT+GTRTO=gv55,2,,,,,,FFFF$", Preview(form));
+                Assert.Equal("AT+GTRTO=gv55,2,,,,,,FFFF$", Ui.Preview(form));
             }
             finally
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Threading;
@@ -36,6 +37,59 @@ namespace GV55.Tests
         public static void Raise(Control ctl, string onEvent, EventArgs e)
         {
             ctl.GetType().GetMethod(onEvent, Any, null, new Type[] { e.GetType() }, null).Invoke(ctl, new object[] { e });
+        }
+
+        // Sets a control of the form as the user would, so its events run, in the protocol's
+        // encoding: number, check box 1/0, combo index, mask hex (item i = bit i), else text.
+        public static void Set(MainForm form, string name, string value)
+        {
+            Control ctl = Get<Control>(form, name);
+            if (ctl is NumericUpDown)
+                ((NumericUpDown)ctl).Value = decimal.Parse(value, CultureInfo.InvariantCulture);
+            else if (ctl is CheckBox)
+                ((CheckBox)ctl).Checked = value == "1";
+            else if (ctl is ComboBox)
+                ((ComboBox)ctl).SelectedIndex = int.Parse(value);
+            else if (ctl is CheckedListBox)
+            {
+                CheckedListBox clb = (CheckedListBox)ctl;
+                long mask = Convert.ToInt64(value, 16);
+                for (int i = 0; i < clb.Items.Count; i++)
+                    clb.SetItemChecked(i, (mask & (1L << i)) != 0);
+            }
+            else
+                ctl.Text = value;
+        }
+
+        // A control's state in the same encoding.
+        public static string Value(MainForm form, string name)
+        {
+            Control ctl = Get<Control>(form, name);
+            if (ctl is NumericUpDown)
+                return ((NumericUpDown)ctl).Value.ToString(CultureInfo.InvariantCulture);
+            if (ctl is CheckBox)
+                return ((CheckBox)ctl).Checked ? "1" : "0";
+            if (ctl is ComboBox)
+                return ((ComboBox)ctl).SelectedIndex.ToString();
+            if (ctl is CheckedListBox)
+            {
+                CheckedListBox clb = (CheckedListBox)ctl;
+                long mask = 0;
+                for (int i = 0; i < clb.Items.Count; i++)
+                    if (clb.GetItemChecked(i))
+                        mask |= 1L << i;
+                return mask.ToString("X");
+            }
+            return ctl.Text;
+        }
+
+        // The command the page previews; given the page, also checked to be the one Execute All sends.
+        public static string Preview(MainForm form, string page = null)
+        {
+            string text = Get<TextBox>(form, "TB_Command").Text;
+            if (page != null)
+                Assert.Equal(text, Get<Dictionary<string, string>>(form, "dicCommandList")[page]);
+            return text;
         }
 
         public static bool PumpUntil(Func<bool> done, int timeoutMs = 10000)
