@@ -139,6 +139,19 @@ namespace GV55.Tests
             form.Dispose();
         }
 
+        // Send on the page; the write rows of the log as "text=result" once all are written.
+        static List<string> Send(MainForm form, string page)
+        {
+            Ui.Call(form, "btnExecuteCmd_Click", null, EventArgs.Empty);
+            string done = "Write all " + page.Substring(2) + " settings successfully";
+            Assert.True(Ui.PumpUntil(() => Ui.Messages.Exists(m => m.StartsWith(done)), 30000), string.Join(" | ", Ui.Messages));
+            List<string> writes = new List<string>();
+            foreach (ListViewItem row in Ui.Get<ListView>(form, "LV_ATLog").Items)
+                if (row.SubItems[1].Text.StartsWith("Write " + page))
+                    writes.Add(row.SubItems[1].Text + "=" + row.SubItems[3].Text);
+            return writes;
+        }
+
         [Theory]
         [InlineData("GTIOB", 1, 3)]
         [InlineData("GTGEO", 2, 7)]
@@ -159,14 +172,7 @@ namespace GV55.Tests
                         p.Fill(form, id);
                         Assert.Equal(Command(page, p.Fields(id)), Ui.Preview(form));
                     }
-                    Ui.Call(form, "btnExecuteCmd_Click", null, EventArgs.Empty);
-                    string done = "Write all " + page.Substring(2) + " settings successfully";
-                    Assert.True(Ui.PumpUntil(() => Ui.Messages.Exists(m => m.StartsWith(done)), 30000), string.Join(" | ", Ui.Messages));
-                    List<string> writes = new List<string>();
-                    foreach (ListViewItem row in Ui.Get<ListView>(form, "LV_ATLog").Items)
-                        if (row.SubItems[1].Text.StartsWith("Write " + page))
-                            writes.Add(row.SubItems[1].Text + "=" + row.SubItems[3].Text);
-                    Assert.Equal(new string[] { "Write " + page + id1 + "=OK", "Write " + page + id2 + "=OK" }, writes);
+                    Assert.Equal(new string[] { "Write " + page + id1 + "=OK", "Write " + page + id2 + "=OK" }, Send(form, page));
                 }
                 finally
                 {
@@ -220,14 +226,7 @@ namespace GV55.Tests
                     Assert.Equal(Command(page, p.Fields(filled)), Ui.Preview(form));
                     Assert.Null(Slots(form, page)[empty]);
                     Ui.Set(form, p.IdControl, empty.ToString());
-                    Ui.Call(form, "btnExecuteCmd_Click", null, EventArgs.Empty);
-                    string done = "Write all " + page.Substring(2) + " settings successfully";
-                    Assert.True(Ui.PumpUntil(() => Ui.Messages.Exists(m => m.StartsWith(done)), 30000), string.Join(" | ", Ui.Messages));
-                    List<string> writes = new List<string>();
-                    foreach (ListViewItem row in Ui.Get<ListView>(form, "LV_ATLog").Items)
-                        if (row.SubItems[1].Text.StartsWith("Write " + page))
-                            writes.Add(row.SubItems[1].Text);
-                    Assert.Equal(new string[] { "Write " + page + filled }, writes);
+                    Assert.Equal(new string[] { "Write " + page + filled + "=OK" }, Send(form, page));
                 }
                 finally
                 {
