@@ -292,19 +292,19 @@ namespace GV55
         }
 
         // Field i of a reply; a reply may leave out trailing fields, which read as empty.
-        static string FieldAt(string[] f, int i)
+        static string FieldAt(string[] strFields, int i)
         {
-            return i < f.Length ? f[i] : "";
+            return i < strFields.Length ? strFields[i] : "";
         }
 
         // A reply padded with empty fields to the count the page reads.
-        static string[] Pad(string[] f, int count)
+        static string[] Pad(string[] strFields, int count)
         {
-            if (f.Length >= count)
-                return f;
+            if (strFields.Length >= count)
+                return strFields;
             string[] padded = new string[count];
             for (int i = 0; i < count; i++)
-                padded[i] = FieldAt(f, i);
+                padded[i] = FieldAt(strFields, i);
             return padded;
         }
 

@@ -91,10 +91,10 @@ namespace GV55
                 "LocationByCall", CB_LocationByCall_CB_GTCFG_OtherFunctionSettings, "FeatureSwitchMask", CLB_FeatureSwitchMask_GB_GTCFG_MaskSetting,
                 "BackupBatteryChargeMode", CB_BackupBatteryChargeMode_GB_GTCFG_BooleanSetting, "AgpsMode", CB_AgpsMode_GB_GTCFG_BooleanSetting,
                 "GPSLostTime", NUD_GPSLostTime_GB_GTCFG_OtherFunctionSettings);
-            LoadValues(cfg, "GSMReport", delegate(string[] v)
+            LoadValues(cfg, "GSMReport", delegate(string[] strValues)
             {
                 // Bits 14-15 are the report type's index, the bits below it the checked items.
-                int iGSM = Convert.ToInt32(v[0], 16);
+                int iGSM = Convert.ToInt32(strValues[0], 16);
                 CB_GSMReport_GB_GTCFG_MaskSetting.SelectedIndex = iGSM >> 14;
                 SetMask(CLB_GSMReport_GB_GTCFG_MaskSetting, (iGSM & 0x3FFF).ToString("X"));
             });
@@ -111,11 +111,11 @@ namespace GV55
                 "EnableThisInput_2", CB_EnableThisInput_2_GB_GTDIS_InputSetting, "DebounceTime_2", NUD_DebounceTime_2_GB_GTDIS_InputSetting,
                 "ValidityTime", NUM_ValidityTime1_GTDIS_Input1);
             XmlElement tma = Cmd(root, "GTTMA");
-            LoadValues(tma, "Sign", delegate(string[] v)
+            LoadValues(tma, "Sign", delegate(string[] strValues)
             {
-                if (v[0] != "+" && v[0] != "-")
-                    throw new FormatException(v[0]);
-                CB_Sign_GB_GTTMA_BasicSetting.SelectedIndex = v[0] == "+" ? 0 : 1;
+                if (strValues[0] != "+" && strValues[0] != "-")
+                    throw new FormatException(strValues[0]);
+                CB_Sign_GB_GTTMA_BasicSetting.SelectedIndex = strValues[0] == "+" ? 0 : 1;
             });
             LoadControls(tma, "HourOffset", NUD_HourOffset_GB_GTTMA_BasicSetting, "MinuteOffset", NUD_MinuteOffset_GB_GTTMA_BasicSetting,
                 "DaylightSaving", CB_DaylightSaving_GB_GTTMA_BasicSetting, "UTCTime", TB_UTCTime_GB_GTTMA_BasicSetting);
@@ -134,19 +134,19 @@ namespace GV55
                 "OutputID", CB_OutputID_GB_GTSOS_OutputSetting, "OutputStatus", CB_OutputStatus_GB_GTSOS_OutputSetting,
                 "Duration", NUD_Duration_GB_GTSOS_OutputSetting, "ToggleTimes", NUD_ToggleTimes_GB_GTSOS_OutputSetting);
             LoadItemText(sos, "DigitalInputID", CB_DigitalInputID_GB_GTSOS_BasicSetting);
-            LoadValues(Cmd(root, "GTRTO"), "SubCommand,SingleATCommand", delegate(string[] v)
+            LoadValues(Cmd(root, "GTRTO"), "SubCommand,SingleATCommand", delegate(string[] strValues)
             {
                 // "11" is index 14, any other sub command is the index in hex. The mask choice isn't
                 // saved: a value of 16 hex digits is the mask, anything else the single command.
-                bool bMask = Regex.IsMatch(v[1], "^[0-9A-F]{16}$");
-                int iSub = v[0] == "11" ? 14 : Convert.ToInt32(v[0], 16);
+                bool bMask = Regex.IsMatch(strValues[1], "^[0-9A-F]{16}$");
+                int iSub = strValues[0] == "11" ? 14 : Convert.ToInt32(strValues[0], 16);
                 // First the sub command: a sub command other than 2 clears both inputs.
                 CB_SubCommand_GB_GTRTO_BasicSetting.SelectedIndex = iSub;
                 CB_MaskChoice_BaseChoice.SelectedIndex = bMask ? 1 : 0;
                 if (bMask)
-                    SetMask(CLB_Mask_GTRTO_MaskSettings, v[1]);
+                    SetMask(CLB_Mask_GTRTO_MaskSettings, strValues[1]);
                 else
-                    CB_SingleATcommand_GB_GTRTO_BasicSetting.Text = v[1];
+                    CB_SingleATcommand_GB_GTRTO_BasicSetting.Text = strValues[1];
             });
             LoadControls(Cmd(root, "GTPIN"), "EnableAutoUnlockPIN", CB_EnableAutoUnlockPIN_GB_GTPIN_BasicSetting, "PIN", TB_PIN_GB_GTPIN_BasicSetting);
             XmlElement owh = Cmd(root, "GTOWH");
@@ -205,7 +205,7 @@ namespace GV55
             LoadControls(Cmd(root, "GTPDS"), "Mode", CB_Mode_GB_GTPDS_MainSettings, "Mask", CLB_Mask_GB_GTPSD_MaskSettings);
             XmlElement bza = Cmd(root, "GTBZA");
             // Output IDs 0, 2 and 3 are the combo's items 0, 1 and 2.
-            LoadValues(bza, "OutputID", delegate(string[] v) { COB_OutputID_GTBZA.SelectedIndex = v[0] == "2" ? 1 : v[0] == "3" ? 2 : 0; });
+            LoadValues(bza, "OutputID", delegate(string[] strValues) { COB_OutputID_GTBZA.SelectedIndex = strValues[0] == "2" ? 1 : strValues[0] == "3" ? 2 : 0; });
             Control[][] alarms = BzaAlarms();
             for (int n = 1; n <= alarms.Length; n++)
                 LoadControls(bza, "Alarm" + n + "Status", alarms[n - 1][0], "Duration" + n, alarms[n - 1][1], "ToggleTimes" + n, alarms[n - 1][2]);
@@ -233,48 +233,48 @@ namespace GV55
 
             XmlElement iob = Cmd(root, "GTIOB");
             for (int i = 0; i < READDATA_GTIOB_ITEM_LIST.Length; i++)
-                LoadValues(iob, string.Format("IOBID{0},InputMask{0},TriggerMask{0},SamplePeriod{0},OutputID{0},OutputStatus{0},Duration{0},ToggleTimes{0}", i), delegate(string[] v)
+                LoadValues(iob, string.Format("IOBID{0},InputMask{0},TriggerMask{0},SamplePeriod{0},OutputID{0},OutputStatus{0},Duration{0},ToggleTimes{0}", i), delegate(string[] strValues)
                 {
-                    READDATA_GTIOB_ITEM item = new READDATA_GTIOB_ITEM { IOBID = int.Parse(v[0]), InputMask = Convert.ToInt32(v[1], 16),
-                        TriggerMask = Convert.ToInt32(v[2], 16), SamplePeriod = int.Parse(v[3]), OutputID = int.Parse(v[4]), OutputActive = v[5] == "1",
-                        Duration = int.Parse(v[6]), ToggleTimes = int.Parse(v[7]) };
+                    READDATA_GTIOB_ITEM item = new READDATA_GTIOB_ITEM { IOBID = int.Parse(strValues[0]), InputMask = Convert.ToInt32(strValues[1], 16),
+                        TriggerMask = Convert.ToInt32(strValues[2], 16), SamplePeriod = int.Parse(strValues[3]), OutputID = int.Parse(strValues[4]), OutputActive = strValues[5] == "1",
+                        Duration = int.Parse(strValues[6]), ToggleTimes = int.Parse(strValues[7]) };
                     iobs[i] = EmptyAsNull(item, new READDATA_GTIOB_ITEM { IOBID = i });
                 });
             XmlElement geo = Cmd(root, "GTGEO");
             for (int i = 0; i < READDATA_GTGEO_ITEM_LIST.Length; i++)
-                LoadValues(geo, string.Format("GEOID{0},Mode{0},Latitude{0},Longitude{0},Radius{0},CheckInterval{0},OutputID{0},OutputStatus{0},Duration{0},ToggleTimes{0},TriggerMode{0},TriggerReport{0}", i), delegate(string[] v)
+                LoadValues(geo, string.Format("GEOID{0},Mode{0},Latitude{0},Longitude{0},Radius{0},CheckInterval{0},OutputID{0},OutputStatus{0},Duration{0},ToggleTimes{0},TriggerMode{0},TriggerReport{0}", i), delegate(string[] strValues)
                 {
-                    READDATA_GTGEO_ITEM item = new READDATA_GTGEO_ITEM { GEOID = int.Parse(v[0]), Mode = int.Parse(v[1]), Latitude = decimal.Parse(v[2]),
-                        Longitude = decimal.Parse(v[3]), Radius = int.Parse(v[4]), CheckInterval = int.Parse(v[5]), OutputID = int.Parse(v[6]),
-                        OutputStatus = v[7] == "1", Duration = int.Parse(v[8]), ToggleTimes = int.Parse(v[9]), TriggerMode = int.Parse(v[10]),
-                        TriggerReport = int.Parse(v[11]) };
+                    READDATA_GTGEO_ITEM item = new READDATA_GTGEO_ITEM { GEOID = int.Parse(strValues[0]), Mode = int.Parse(strValues[1]), Latitude = decimal.Parse(strValues[2]),
+                        Longitude = decimal.Parse(strValues[3]), Radius = int.Parse(strValues[4]), CheckInterval = int.Parse(strValues[5]), OutputID = int.Parse(strValues[6]),
+                        OutputStatus = strValues[7] == "1", Duration = int.Parse(strValues[8]), ToggleTimes = int.Parse(strValues[9]), TriggerMode = int.Parse(strValues[10]),
+                        TriggerReport = int.Parse(strValues[11]) };
                     geos[i] = EmptyAsNull(item, new READDATA_GTGEO_ITEM { GEOID = i, Radius = 50 });
                 });
             XmlElement ffc = Cmd(root, "GTFFC");
             for (int i = 0; i < READDATA_GTFFC_ITEM_LIST.Length; i++)
-                LoadValues(ffc, string.Format("Priority{0},Mode{0},FRIMode{0},FRIIGNReportInterval{0},FRIReportDistance{0},FRIReportMileage{0},FRIIGFReportInterval{0},FRICornerRep{0}", i), delegate(string[] v)
+                LoadValues(ffc, string.Format("Priority{0},Mode{0},FRIMode{0},FRIIGNReportInterval{0},FRIReportDistance{0},FRIReportMileage{0},FRIIGFReportInterval{0},FRICornerRep{0}", i), delegate(string[] strValues)
                 {
-                    READDATA_GTFFC_ITEM item = new READDATA_GTFFC_ITEM { Priority = int.Parse(v[0]), Mode = int.Parse(v[1]), FRIMode = int.Parse(v[2]),
-                        FRIIGNReportInterval = int.Parse(v[3]), FRIReportDistance = int.Parse(v[4]), FRIReportMileage = int.Parse(v[5]),
-                        FRIIGFReportInterval = int.Parse(v[6]), FRICornerRep = int.Parse(v[7]) };
+                    READDATA_GTFFC_ITEM item = new READDATA_GTFFC_ITEM { Priority = int.Parse(strValues[0]), Mode = int.Parse(strValues[1]), FRIMode = int.Parse(strValues[2]),
+                        FRIIGNReportInterval = int.Parse(strValues[3]), FRIReportDistance = int.Parse(strValues[4]), FRIReportMileage = int.Parse(strValues[5]),
+                        FRIIGFReportInterval = int.Parse(strValues[6]), FRICornerRep = int.Parse(strValues[7]) };
                     ffcs[i] = EmptyAsNull(item, new READDATA_GTFFC_ITEM { FRIIGNReportInterval = 30, FRIReportDistance = 500,
                         FRIReportMileage = 500, FRIIGFReportInterval = 300 });
                 });
             // The save writes the slot index as StoreCmdId and as GroupId, not the item's own ID.
             XmlElement cmd = Cmd(root, "GTCMD");
             for (int i = 0; i < READDATA_GTCMD_ITME_LIST.Length; i++)
-                LoadValues(cmd, string.Format("Mode{0},StoreCmdId{0},CommandString{0}", i), delegate(string[] v)
+                LoadValues(cmd, string.Format("Mode{0},StoreCmdId{0},CommandString{0}", i), delegate(string[] strValues)
                 {
-                    READDATA_GTCMD_ITME item = new READDATA_GTCMD_ITME { Mode = int.Parse(v[0]), cmdid = int.Parse(v[1]), cmdstring = v[2] };
+                    READDATA_GTCMD_ITME item = new READDATA_GTCMD_ITME { Mode = int.Parse(strValues[0]), cmdid = int.Parse(strValues[1]), cmdstring = strValues[2] };
                     cmds[i] = EmptyAsNull(item, new READDATA_GTCMD_ITME { cmdid = i });
                 });
             XmlElement udf = Cmd(root, "GTUDF");
             for (int i = 0; i < READDATA_GTUDF_ITME_LIST.Length; i++)
-                LoadValues(udf, string.Format("Mode{0},GroupId{0},InputIdMask{0},DebounceTime{0},InzizoMask{0},OutzizoMask{0},StocmdIdMask{0},Stocmdack{0}", i), delegate(string[] v)
+                LoadValues(udf, string.Format("Mode{0},GroupId{0},InputIdMask{0},DebounceTime{0},InzizoMask{0},OutzizoMask{0},StocmdIdMask{0},Stocmdack{0}", i), delegate(string[] strValues)
                 {
-                    READDATA_GTUDF_ITME item = new READDATA_GTUDF_ITME { Mode = int.Parse(v[0]), Groupid = int.Parse(v[1]),
-                        InputIdMask = Convert.ToInt64(v[2], 16), Debouncetime = int.Parse(v[3]), InzizoMask = Convert.ToInt64(v[4], 16),
-                        OutzizoMask = Convert.ToInt64(v[5], 16), StocmdIdMask = Convert.ToInt64(v[6], 16), Stocmdack = int.Parse(v[7]) };
+                    READDATA_GTUDF_ITME item = new READDATA_GTUDF_ITME { Mode = int.Parse(strValues[0]), Groupid = int.Parse(strValues[1]),
+                        InputIdMask = Convert.ToInt64(strValues[2], 16), Debouncetime = int.Parse(strValues[3]), InzizoMask = Convert.ToInt64(strValues[4], 16),
+                        OutzizoMask = Convert.ToInt64(strValues[5], 16), StocmdIdMask = Convert.ToInt64(strValues[6], 16), Stocmdack = int.Parse(strValues[7]) };
                     udfs[i] = EmptyAsNull(item, new READDATA_GTUDF_ITME { Groupid = i, Debouncetime = 1 });
                 });
 
@@ -369,19 +369,19 @@ namespace GV55
             for (int i = 0; i < pairs.Length; i += 2)
             {
                 Control ctl = (Control)pairs[i + 1];
-                LoadValues(cmd, (string)pairs[i], delegate(string[] v)
+                LoadValues(cmd, (string)pairs[i], delegate(string[] strValues)
                 {
                     if (ctl is CheckedListBox)
-                        SetMask((CheckedListBox)ctl, v[0]);
+                        SetMask((CheckedListBox)ctl, strValues[0]);
                     else if (ctl is ComboBox)
-                        SetIndex((ComboBox)ctl, v[0]);
+                        SetIndex((ComboBox)ctl, strValues[0]);
                     else if (ctl is CheckBox)
-                        SetFlag((CheckBox)ctl, v[0]);
+                        SetFlag((CheckBox)ctl, strValues[0]);
                     else if (ctl is NumericUpDown)
                         // The save formats the value with the current culture.
-                        SetNumber((NumericUpDown)ctl, decimal.Parse(v[0]).ToString(CultureInfo.InvariantCulture));
+                        SetNumber((NumericUpDown)ctl, decimal.Parse(strValues[0]).ToString(CultureInfo.InvariantCulture));
                     else
-                        ctl.Text = v[0];
+                        ctl.Text = strValues[0];
                 });
             }
         }
@@ -389,11 +389,11 @@ namespace GV55
         // A combo saved by its selected item's text.
         void LoadItemText(XmlElement cmd, string strName, ComboBox cb)
         {
-            LoadValues(cmd, strName, delegate(string[] v)
+            LoadValues(cmd, strName, delegate(string[] strValues)
             {
-                if (!cb.Items.Contains(v[0]))
-                    throw new FormatException(v[0]);
-                cb.SelectedItem = v[0];
+                if (!cb.Items.Contains(strValues[0]))
+                    throw new FormatException(strValues[0]);
+                cb.SelectedItem = strValues[0];
             });
         }
 
