@@ -278,38 +278,27 @@ namespace GV55
                     udfs[i] = EmptyAsNull(item, new READDATA_GTUDF_ITME { Groupid = i, Debouncetime = 1 });
                 });
 
-            // The selected slots onto their pages, the selected tab's first (then the other pages'
-            // events write just what it shows into its slot), the lists once more as loaded, then
-            // every page's command from its controls.
+            // The lists as loaded, their selected slots onto their pages (LoadItem stores nothing),
+            // then every page's command from its controls.
             Array[] lists = { READDATA_GTIOB_ITEM_LIST, READDATA_GTGEO_ITEM_LIST, READDATA_GTFFC_ITEM_LIST, READDATA_GTCMD_ITME_LIST, READDATA_GTUDF_ITME_LIST };
             Array[] loaded = { iobs, geos, ffcs, cmds, udfs };
             EventHandler[] show = { CB_IOBID_GB_GTIOB_InputSetting_SelectedIndexChanged, CB_GEOID_GB_GTGEO_GeoFenceSetting_SelectedIndexChanged,
                 CB_Priotity_GB_GTFFC_PrioritySettings_SelectedIndexChanged, NUD_StoreCMDID_GB_GTCMD_MainSettings_ValueChanged,
                 NUD_Groupid_GB_GTUDF_MainSettings_ValueChanged };
             string[] pages = { "GTIOB", "GTGEO", "GTFFC", "GTCMD", "GTUDF" };
-            List<int> order = new List<int> { 0, 1, 2, 3, 4 };
-            int iSelected = Array.IndexOf(pages, TC_MainLayout.SelectedTab.Text);
-            if (iSelected >= 0)
-            {
-                order.Remove(iSelected);
-                order.Insert(0, iSelected);
-            }
             for (int i = 0; i < lists.Length; i++)
-                Array.Copy(loaded[i], lists[i], lists[i].Length);
-            foreach (int i in order)
             {
+                Array.Copy(loaded[i], lists[i], lists[i].Length);
                 // A value the page can't show (e.g. a mode past its list) leaves the page part set.
                 try
                 {
-                    show[i](null, null);
+                    LoadItem(show[i]);
                 }
                 catch (ArgumentException)
                 {
                     lstNotLoaded.Add(pages[i]);
                 }
             }
-            for (int i = 0; i < lists.Length; i++)
-                Array.Copy(loaded[i], lists[i], lists[i].Length);
             UpdateAllCommandBox("");
 
             if (lstNotLoaded.Count > 0)
