@@ -42,14 +42,14 @@ namespace GV55{
                sw.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
                // The root element stores the password together with the software, firmware and
                // device identifiers, so a loader can compare them with the connected device. Every
-               // value is written as it stands inside quotes.
+               // value is written inside quotes, the password, APN and AT command texts escaped.
                sw.WriteLine(string.Format("<Commands Password=\"{0}\" SoftwareName=\"{1}\" SoftwareVer=\"{2}\" FirmwareSubVersion=\"{3}\" DeviceSubVersion=\"{4}\" DeviceAVer=\"{5}\" DeviceVVer=\"{6}\" DeviceIMEI=\"{7}\" McuVersion=\"{8}\" HardwareVersion=\"{9}\">",
-                    Program.strPassword, Program.SOFTWARE_NAME, Program.SOFTWARE_VER, Program.FIRMWARE_SubVersion,
+                    System.Security.SecurityElement.Escape(Program.strPassword), Program.SOFTWARE_NAME, Program.SOFTWARE_VER, Program.FIRMWARE_SubVersion,
                     Program.Device_SubVersion, Program.Device_AVer, Program.Device_VVer, Program.Device_IMEI, Program.SOFTWARE_MCURVer, Program.SOFTWARE_HWVer)
                    );
 
                sw.WriteLine(string.Format("<Command Type=\"GTBSI\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\"/>",
-TB_APN_GB_GTBSI_GPRSSetting.Text, TB_APNUserName_GB_GTBSI_GPRSSetting.Text, TB_APNPassword_GB_GTBSI_GPRSSetting.Text));
+System.Security.SecurityElement.Escape(TB_APN_GB_GTBSI_GPRSSetting.Text), System.Security.SecurityElement.Escape(TB_APNUserName_GB_GTBSI_GPRSSetting.Text), System.Security.SecurityElement.Escape(TB_APNPassword_GB_GTBSI_GPRSSetting.Text)));
                 sw.WriteLine(string.Format("<Command Type=\"GTSRI\" ReportMode=\"{0}\" BufferMode=\"{1}\" MainServerIP=\"{2}\" MainServerPort=\"{3}\" BackupServerIP=\"{4}\" BackupServerPort=\"{5}\" SMSGateway=\"{6}\" HeartbeatInterval=\"{7}\" SACKEnable=\"{8}\" ProtocolFormat=\"{9}\"  SMSACKEnable=\"{10}\"/>",
                     CB_ReportMode_GB_GTSRI_BasicSetting.SelectedIndex,  
                     CB_BufferMode_GB_GTSRI_OtherSetting.SelectedIndex,  
@@ -64,9 +64,9 @@ TB_APN_GB_GTBSI_GPRSSetting.Text, TB_APNUserName_GB_GTBSI_GPRSSetting.Text, TB_A
                     CB_SMSACKEnable_GB_GTSRI_BackendServerSetting.Checked?1:0
                     ));
                 sw.WriteLine(string.Format("<Command Type=\"GTQSS\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\" ReportMode=\"{3}\" BufferMode=\"{4}\" MainServerIP=\"{5}\" MainServerPort=\"{6}\" BackupServerIP=\"{7}\" BackupServerPort=\"{8}\" SMSGateway=\"{9}\" HeartbeatInterval=\"{10}\" SACKEnable=\"{11}\" ProtocolFormat=\"{12}\"/>", 
-                    TB_APN_GB_GTQSS_GPRSSetting.Text, 
-                    TB_APNUserName_GB_GTQSS_GPRSSetting.Text, 
-                    TB_APNPassword_GB_GTQSS_GPRSSetting.Text, 
+                    System.Security.SecurityElement.Escape(TB_APN_GB_GTQSS_GPRSSetting.Text), 
+                    System.Security.SecurityElement.Escape(TB_APNUserName_GB_GTQSS_GPRSSetting.Text), 
+                    System.Security.SecurityElement.Escape(TB_APNPassword_GB_GTQSS_GPRSSetting.Text), 
                     CB_ReportMode_GB_GTQSS_BasicSetting.SelectedIndex, 
                     CB_BufferMode_GB_GTQSS_OtherSetting.SelectedIndex, 
                     TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text, 
@@ -144,7 +144,7 @@ TB_APN_GB_GTBSI_GPRSSetting.Text, TB_APNUserName_GB_GTBSI_GPRSSetting.Text, TB_A
                 // fields are written as decimal. A reader must parse each field in the matching
                 // base.
                 sw.WriteLine(string.Format("<Command Type=\"GTCFG\" NewPassword=\"{0}\" DeviceName=\"{1}\" ODOEnable=\"{2}\" ODOInitialMileage=\"{3}\" ReportCompositionMask=\"{4}\" PowerSavingEnable=\"{5}\" EventMask=\"{6}\" LEDOn=\"{7}\" InfoReportEnable=\"{8}\" InfoReportInterval=\"{9}\" LocationByCall=\"{10}\" FeatureSwitchMask=\"{11}\" BackupBatteryChargeMode=\"{12}\" AgpsMode=\"{13}\" GSMReport=\"{14}\" GPSLostTime=\"{15}\"/>", 
-                    TB_NewPassword_GB_GTCFG_OtherSetting.Text, 
+                    System.Security.SecurityElement.Escape(TB_NewPassword_GB_GTCFG_OtherSetting.Text), 
                     TB_DeviceName_GB_GTCFG_OtherSetting.Text, 
                     CB_ODOEnable_GB_GTCFG_OdographSetting.Checked?1:0, 
                     NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value, 
@@ -317,7 +317,7 @@ TB_APN_GB_GTBSI_GPRSSetting.Text, TB_APNUserName_GB_GTBSI_GPRSSetting.Text, TB_A
                 } else {
                     // This uses the same SubCommand rule as the mask branch: index 14 is written
                     // as "11", and every other index is written in hex.
-                    sw.WriteLine(string.Format("<Command Type=\"GTRTO\" SubCommand=\"{0}\" SingleATCommand=\"{1}\" />", (CB_SubCommand_GB_GTRTO_BasicSetting.SelectedIndex != 14 ? (CB_SubCommand_GB_GTRTO_BasicSetting.SelectedIndex).ToString("X") : "11"), CB_SingleATcommand_GB_GTRTO_BasicSetting.Text));
+                    sw.WriteLine(string.Format("<Command Type=\"GTRTO\" SubCommand=\"{0}\" SingleATCommand=\"{1}\" />", (CB_SubCommand_GB_GTRTO_BasicSetting.SelectedIndex != 14 ? (CB_SubCommand_GB_GTRTO_BasicSetting.SelectedIndex).ToString("X") : "11"), System.Security.SecurityElement.Escape(CB_SingleATcommand_GB_GTRTO_BasicSetting.Text)));
                 }
                     sw.WriteLine(string.Format("<Command Type=\"GTPIN\" EnableAutoUnlockPIN=\"{0}\" PIN=\"{1}\" />", CB_EnableAutoUnlockPIN_GB_GTPIN_BasicSetting.Checked?1:0,TB_PIN_GB_GTPIN_BasicSetting.Text)); 
                 // The checked days build DayOfWork, where item i sets bit i, and it is written in
@@ -578,7 +578,7 @@ TB_APN_GB_GTBSI_GPRSSetting.Text, TB_APNUserName_GB_GTBSI_GPRSSetting.Text, TB_A
                         TempCMD.Append(string.Format(" Mode{1}=\"{0}\" StoreCmdId{1}=\"{1}\" CommandString{1}=\"{2}\" ",
                             TempCommand.Mode, 
                             i, 
-                            TempCommand.cmdstring));
+                            System.Security.SecurityElement.Escape(TempCommand.cmdstring)));
                     } else {
                         // An empty slot is written with Mode 0 and an empty CommandString. The
                         // index stays in place so the slot numbers stay contiguous.

@@ -14,7 +14,7 @@ namespace GV55.Tests
         // Control, value (combo index, check box 1/0, number, text or hex mask): each encoding of the save.
         static readonly object[] Values =
         {
-            "TB_APN_GB_GTBSI_GPRSSetting", "apn.example", "CB_ReportMode_GB_GTSRI_BasicSetting", "2",
+            "TB_APN_GB_GTBSI_GPRSSetting", "apn.example", "TB_APNPassword_GB_GTBSI_GPRSSetting", "p&\"w", "CB_ReportMode_GB_GTSRI_BasicSetting", "2",
             "CB_SACKEnable_GB_GTSRI_OtherSetting", "1", "IPC_BackupServerIP_GB_GTSRI_BackendServerSetting", "10.1.2.3",
             "NUD_ODOInitialMileage_GB_GTCFG_OdographSetting", "12.5", "CLB_EventMask_GB_GTCFG_MaskSetting", "1A5",
             "CB_GSMReport_GB_GTCFG_MaskSetting", "2", "CLB_GSMReport_GB_GTCFG_MaskSetting", "5",
@@ -91,6 +91,7 @@ namespace GV55.Tests
                 a.READDATA_GTFFC_ITEM_LIST[4] = new READDATA_GTFFC_ITEM { Priority = 4, Mode = 1, FRIMode = 2, FRIIGNReportInterval = 60,
                     FRIReportDistance = 1000, FRIReportMileage = 800, FRIIGFReportInterval = 600, FRICornerRep = 30 };
                 a.READDATA_GTCMD_ITME_LIST[0] = new READDATA_GTCMD_ITME { Mode = 1, cmdid = 0, cmdstring = "AT+GTRTO=gv55,1,,,,,,FFFF$" };
+                a.READDATA_GTCMD_ITME_LIST[1] = new READDATA_GTCMD_ITME { Mode = 1, cmdid = 1, cmdstring = "AT+GTBSI?\"gv55\"" };
                 a.READDATA_GTUDF_ITME_LIST[31] = new READDATA_GTUDF_ITME { Mode = 1, Groupid = 31, InputIdMask = 0x5, Debouncetime = 7,
                     InzizoMask = 0x80000001L, OutzizoMask = 0x2, StocmdIdMask = 0x1, Stocmdack = 1 };
                 Ui.Call(a, "UpdateAllCommandBox", "");
