@@ -36,6 +36,7 @@ namespace GV55
             this.Size = new Size(1050, 618);
             this.Load += new EventHandler(MainForm_Load);
             this.FormClosing += new FormClosingEventHandler(MainForm_FormClosing);
+            this.Deactivate += new EventHandler(MainForm_Leave);
         }
 
         #region MainForm Basic Function
@@ -259,6 +260,7 @@ namespace GV55
                 {
                     try
                     {
+                        m_IsTryToClosePort = true;
                         spCOM.DiscardInBuffer();
                         spCOM.DiscardOutBuffer();
                         spCOM.Close();
@@ -386,6 +388,12 @@ namespace GV55
         /// </summary>
         void MEW_WatchDeletion_EventArrived(object sender, EventArrivedEventArgs e)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new EventArrivedEventHandler(MEW_WatchDeletion_EventArrived), sender, e);
+                return;
+            }
+
             if (FormCS != null)
                 FormCS.RefreshCOMPort();
 
@@ -411,6 +419,12 @@ namespace GV55
         }
         void MEW_WatchCreation_EventArrived(object sender, EventArrivedEventArgs e)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new EventArrivedEventHandler(MEW_WatchCreation_EventArrived), sender, e);
+                return;
+            }
+
             if (FormCS != null)
                 FormCS.RefreshCOMPort();
 
