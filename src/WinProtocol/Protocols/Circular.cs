@@ -320,9 +320,10 @@ namespace WinProtocol.Protocols
             if (UsedLength > 0)
             {
                 iByte = m_buffer[m_iStartIndex % m_iLength];
-                // Unlike Read, this does not reset the indices when the last byte is taken, so
-                // they stay advanced until a later Read, Seek or Clear.
+                // Like Read, this resets the indices when the last byte is taken.
                 m_iStartIndex++;
+                if (m_iStartIndex == m_iEndIndex)
+                    this.Reset();
             }
 
             return iByte;
