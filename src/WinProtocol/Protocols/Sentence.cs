@@ -234,9 +234,9 @@ namespace WinProtocol.Protocols
 				do {
 					strData_ = null;
 					// Checks {Length} format.
-					if (m_arrData[iMessageOffset] == '{') {
+					if (iMessageOffset < m_arrData.Length && m_arrData[iMessageOffset] == '{') {
 						int iLength = 0;
-						for (endp=1; endp<6; endp++) {
+						for (endp=1; endp<6 && iMessageOffset+endp < m_arrData.Length; endp++) {
 							byte bData = m_arrData[iMessageOffset+endp];
 							// A '}' is only looked for in the first five bytes after '{'. A
 							// non-digit, or no '}' in that range, falls back to the delimiter
@@ -288,7 +288,8 @@ namespace WinProtocol.Protocols
 					// length-prefixed field it is the byte right after the data. A CR or '*' ends
 					// the sentence, so the checksum after '*' is never returned as a field. Bytes
 					// after the last delimiter never form a field.
-					byte bChecksumDelimiter = m_arrData[iMessageOffset];
+					byte bChecksumDelimiter = iMessageOffset < m_arrData.Length ?
+						m_arrData[iMessageOffset] : (byte)0x0d;
 					if (bChecksumDelimiter == 0x0d || bChecksumDelimiter == '*') {
 						// If goes to 'checksum' or 'goes to next sentence', exit.
 						strData_ = null;
