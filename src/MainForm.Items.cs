@@ -9,7 +9,7 @@ namespace GV55
         // The multi-item pages. ItemGTxxx builds a new item from the page's controls; when the
         // user changes one of its inputs it goes into the slot the page's ID control selects, but
         // not when the ID control picks another slot, nor while the load handlers of
-        // MainForm.4.cs fill the controls from that slot (bLoadingItem). ReadGTxxx parses one
+        // MainForm.PageHandlers.cs fill the controls from that slot (bLoadingItem). ReadGTxxx parses one
         // reply line (the write command's fields) into the slot its ID names and shows it when
         // that slot is the selected one.
         bool bLoadingItem;

@@ -220,7 +220,7 @@ namespace GV55
                 "BBThreshold", NUD_BB_GB_GTGPJ_BasicSetting, "OutputID", CB_OutputID_GB_GTGPJ_OutputSetting,
                 "OutputStatus", NUD_OutputStatus_GB_OutputSetting, "Duration", NUD_Duration_GB_GTGPJ_OutputSetting,
                 "ToggleTimes", NUD_ToggleTimes_GB_GTGPJ_OutputSetting);
-            // Start before End: a saved pair then never trips the Start <= End rule (MainForm.7.cs).
+            // Start before End: a saved pair then never trips the Start <= End rule (MainForm.RoamingLists.cs).
             XmlElement rmd = Cmd(root, "GTRMD");
             LoadControls(rmd, "Mode", CB_GTRMD_FeatureSet_Mode, "HomeStartIndex", NUD_RMD_HomeList_Start, "HomeEndIndex", NUD_RMD_HomeList_End,
                 "RoamStartIndex", NUD_RMD_RoamList_Start, "RoamEndIndex", NUD_RMD_RoamList_End,

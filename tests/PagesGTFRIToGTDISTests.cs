@@ -5,7 +5,7 @@ using Xunit;
 
 namespace GV55.Tests
 {
-    public class Pages2Tests
+    public class PagesGTFRIToGTDISTests
     {
         // Per page: { control, value sent, other value }. Combos take the index, check boxes 1/0,
         // the day list a hex mask; the expected command lists the fields in protocol order.

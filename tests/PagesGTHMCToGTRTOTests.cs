@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GV55.Tests
 {
-    public class Pages4Tests
+    public class PagesGTHMCToGTRTOTests
     {
         // Per page: link handler, expected command, then "control=value" in the order they are set.
         static readonly Dictionary<string, string[]> Cases = new Dictionary<string, string[]>

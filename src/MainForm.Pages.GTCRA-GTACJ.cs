@@ -162,7 +162,7 @@ namespace GV55
         // Reads Start, End and their codes from field iField on; returns the field after the codes.
         int ReadRmdList(string[] strFields, int iField, string list, NumericUpDown start, NumericUpDown end)
         {
-            // Start first: a valid pair then never trips the Start <= End rule of MainForm.7.cs.
+            // Start first: a valid pair then never trips the Start <= End rule of MainForm.RoamingLists.cs.
             SetNumber(start, FieldAt(strFields, iField));
             SetNumber(end, FieldAt(strFields, iField + 1));
             iField += 2;

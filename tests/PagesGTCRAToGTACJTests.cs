@@ -5,7 +5,7 @@ using Xunit;
 
 namespace GV55.Tests
 {
-    public class Pages5Tests
+    public class PagesGTCRAToGTACJTests
     {
         // Per page: the command's fields for the first values, then triples of (control, first
         // value, other value), set in this order. Values: combo index, check box 1/0, numeric

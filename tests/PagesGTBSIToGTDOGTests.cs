@@ -5,7 +5,7 @@ using Xunit;
 
 namespace GV55.Tests
 {
-    public class Pages1Tests
+    public class PagesGTBSIToGTDOGTests
     {
         // Per page: { control, value sent, other value set before the read-back } in protocol
         // order, and the command those values give. A mask is hex, item i = bit i.
