@@ -387,9 +387,9 @@ namespace GV55
             iExecutiveCommandCounter = 0;
             dicCommands.Clear();
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand);
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_ExecuteAll);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
 
             Queue_ATCs.Clear();
             if (LVI_lastVisible != null)
@@ -956,8 +956,8 @@ namespace GV55
             // from an earlier batch.
             dicCommands.Clear();
 
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
-            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand4);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
+            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
       
 
             //1) close slow clock

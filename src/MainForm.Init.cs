@@ -26,7 +26,7 @@ namespace GV55
         int iExecutiveCommandCounter;
         int iTotalExecutiveCommandCounter;
         int iWarningCount;
-        UpdateATCommand c;
+        UpdateATCommand m_OnExecuteATCommand;
         RawComView rcvForm;
         ConnectionSetting FormCS;
         ManagementEventWatcher MEW_WatchCreation;

@@ -9,7 +9,7 @@ namespace GV55
         /// Completion handler for the IOB write. A status other than OK leaves the command in
         /// dicCommands, and the final count there is reported as incomplete.
         /// </summary>
-        private void MainForm_OnExecuteATCommand4(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_IOB(ATCommand atc, CommandStatus bSuccess)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Waiting)
             {
@@ -29,7 +29,7 @@ namespace GV55
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
 
                 if (dicCommands.Count == 0)
                 {
@@ -59,8 +59,8 @@ namespace GV55
             // Clearing drops IDs left over from an earlier batch, which could otherwise be matched
             // or counted again.
             dicCommands.Clear();
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand5);
-            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand5);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_FFC);
+            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_FFC);
             string strID = "";
             // Close slow clock first and reopen it last, so the batch runs while the device is
             // awake.
@@ -128,7 +128,7 @@ namespace GV55
         /// Completion handler for the FFC write. Failed commands remain in dicCommands and are
         /// counted in the final message.
         /// </summary>
-        private void MainForm_OnExecuteATCommand5(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_FFC(ATCommand atc, CommandStatus bSuccess)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Waiting)
             {
@@ -146,7 +146,7 @@ namespace GV55
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand5);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_FFC);
                 if (dicCommands.Count == 0)
                 {
                     new GVMessageBox("Write all FFC settings successfully.", Program.SOFTWARE_NAME, true).ShowDialog();
@@ -171,8 +171,8 @@ namespace GV55
                 return;
             }
             dicCommands.Clear();
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
-            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand3);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
+            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
             string strID = "";
             if (Program.bEnableSlowClockControl)
             {
@@ -234,7 +234,7 @@ namespace GV55
         /// <summary>
         /// Completion handler for the GEO write, with the same counting and unlock rules.
         /// </summary>
-        private void MainForm_OnExecuteATCommand3(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_GEO(ATCommand atc, CommandStatus bSuccess)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Waiting)
             {
@@ -252,7 +252,7 @@ namespace GV55
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
                 if (dicCommands.Count == 0)
                 {
                     new GVMessageBox("Write all GEO settings successfully.", Program.SOFTWARE_NAME, true).ShowDialog();
@@ -274,8 +274,8 @@ namespace GV55
             }
             dicCommands.Clear();
             // Unsubscribing first keeps the handler attached exactly once.
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
-            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand2);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_ExecuteAll);
+            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_ExecuteAll);
             string strID = "";
             if (Program.bEnableSlowClockControl)
             {
@@ -427,7 +427,7 @@ namespace GV55
         /// Completion handler for the bulk write. It follows the same counting rules as the read
         /// handler.
         /// </summary>
-        private void MainForm_OnExecuteATCommand2(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_ExecuteAll(ATCommand atc, CommandStatus bSuccess)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Waiting)
             {
@@ -445,7 +445,7 @@ namespace GV55
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_ExecuteAll);
 
                 if (dicCommands.Count == 0)
                 {

@@ -835,7 +835,7 @@ namespace GV55
                 // The dialog shows only when no OnExecuteATCommand handler is attached, the user
                 // has not turned prompts off, and the command is not a plain "AT", a "Private
                 // Command" or a re-execution.
-                if (!Torvanor_GV300_Manage_Tool_CSharp.Properties.Settings.Default.HiddenPromptAfterFinished && c == null && atLastCommand.Command[5].Equals("AT") == false 
+                if (!Torvanor_GV300_Manage_Tool_CSharp.Properties.Settings.Default.HiddenPromptAfterFinished && m_OnExecuteATCommand == null && atLastCommand.Command[5].Equals("AT") == false 
                     && !atLastCommand.Text.Equals("Private Command") && atLastCommand.bReExecute == false)
                 {
                     switch (result)
@@ -873,8 +873,8 @@ namespace GV55
                 }
                 #endregion
 
-                if (c != null)
-                    c.Invoke(atLastCommand, result);
+                if (m_OnExecuteATCommand != null)
+                    m_OnExecuteATCommand.Invoke(atLastCommand, result);
 
                 // bExecuting is true only while the current command is still waiting.
                 bExecuting = result == CommandStatus.Executing;
@@ -956,8 +956,8 @@ namespace GV55
         Dictionary<string, string> dicCommands = new Dictionary<string, string>();
         public event UpdateATCommand OnExecuteATCommand
         {
-            add { c += value; }
-            remove { c -= value; }
+            add { m_OnExecuteATCommand += value; }
+            remove { m_OnExecuteATCommand -= value; }
         }
 
         #region Update Command Logic
