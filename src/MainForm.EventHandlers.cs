@@ -390,6 +390,9 @@ namespace GV55
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_ExecuteAll);
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_FFC);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_UDF);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_CMD);
 
             Queue_ATCs.Clear();
             if (LVI_lastVisible != null)
@@ -720,6 +723,8 @@ namespace GV55
                 return;
             }
 
+            dicCommands.Clear();
+
             // Removing before adding keeps exactly one subscription even if the batch is started
             // twice.
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_UDF);
@@ -842,6 +847,8 @@ namespace GV55
                 return;
             }
 
+            dicCommands.Clear();
+
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_CMD);
             OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_CMD);
 
@@ -952,8 +959,8 @@ namespace GV55
                 return;
             }
 
-            // Unlike UDF and CMD, the IOB batch clears dicCommands first, dropping IDs left over
-            // from an earlier batch.
+            // Like the other batches, the IOB batch clears dicCommands first, dropping IDs left
+            // over from an earlier batch.
             dicCommands.Clear();
 
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);

@@ -87,5 +87,70 @@ namespace GV55.Tests
                 }
             }
         }
+
+        static void AddItemAndWrite(MainForm form, string page)
+        {
+            if (page == "GTUDF")
+                form.READDATA_GTUDF_ITME_LIST[0] = new READDATA_GTUDF_ITME();
+            else if (page == "GTCMD")
+                form.READDATA_GTCMD_ITME_LIST[0] = new READDATA_GTCMD_ITME();
+            else
+                form.READDATA_GTFFC_ITEM_LIST[0] = new READDATA_GTFFC_ITEM();
+            Ui.Call(form, "LL_" + page + "_LinkClicked", null, null);
+            Ui.Call(form, "btnExecuteCmd_Click", null, EventArgs.Empty);
+        }
+
+        // A failed read-all leaves its failed IDs behind; the next item batch must not wait for them.
+        [Theory]
+        [InlineData("GTUDF", "UDF")]
+        [InlineData("GTCMD", "CMD")]
+        public void ItemBatchAfterAFailedReadAll_CompletesAndReportsSuccess(string page, string batch)
+        {
+            using (Tracker tracker = new Tracker())
+            {
+                MainForm form = Connect(tracker);
+                try
+                {
+                    Ui.Call(form, "TSB_RealAllConfiguration_Click", null, EventArgs.Empty);
+                    Assert.True(Ui.PumpUntil(() => Reported("Read all settings"), 60000));
+                    AddItemAndWrite(form, page);
+                    Assert.True(Ui.PumpUntil(() => Reported("Write all " + batch), 15000), "the batch never completes");
+                    Assert.Equal("Write all " + batch + " settings successfully.", Ui.Messages[Ui.Messages.Count - 1]);
+                    Assert.True(Ui.Get<Button>(form, "btnExecuteCmd").Enabled);
+                }
+                finally
+                {
+                    form.DisposeComPort();
+                    form.Dispose();
+                }
+            }
+        }
+
+        // Clear Queue drops a batch before it is sent; the next batch reports alone.
+        [Theory]
+        [InlineData("GTUDF", "GTCMD", "CMD")]
+        [InlineData("GTCMD", "GTUDF", "UDF")]
+        [InlineData("GTFFC", "GTCMD", "CMD")]
+        public void BatchAfterAClearedBatch_ReportsOnlyItself(string cleared, string page, string batch)
+        {
+            using (Tracker tracker = new Tracker())
+            {
+                MainForm form = Connect(tracker);
+                try
+                {
+                    AddItemAndWrite(form, cleared);
+                    Ui.Call(form, "TSMI_ClearQueue_Click", null, EventArgs.Empty);
+                    AddItemAndWrite(form, page);
+                    Assert.True(Ui.PumpUntil(() => Reported("Write all " + batch), 15000));
+                    Ui.PumpUntil(() => false, 1000);
+                    Assert.Equal(new string[] { "Write all " + batch + " settings successfully." }, Ui.Messages.ToArray());
+                }
+                finally
+                {
+                    form.DisposeComPort();
+                    form.Dispose();
+                }
+            }
+        }
     }
 }
