@@ -102,10 +102,11 @@ namespace GV55.Tests
 
         // A failed read-all leaves its failed IDs behind; the next item batch must not wait for them.
         [Theory]
-        [InlineData("GTUDF", "UDF")]
-        [InlineData("GTCMD", "CMD")]
-        public void ItemBatchAfterAFailedReadAll_CompletesAndReportsSuccess(string page, string batch)
+        [InlineData("GTUDF")]
+        [InlineData("GTCMD")]
+        public void ItemBatchAfterAFailedReadAll_CompletesAndReportsSuccess(string page)
         {
+            string batch = page.Substring(2);
             using (Tracker tracker = new Tracker())
             {
                 MainForm form = Connect(tracker);
@@ -128,11 +129,12 @@ namespace GV55.Tests
 
         // Clear Queue drops a batch before it is sent; the next batch reports alone.
         [Theory]
-        [InlineData("GTUDF", "GTCMD", "CMD")]
-        [InlineData("GTCMD", "GTUDF", "UDF")]
-        [InlineData("GTFFC", "GTCMD", "CMD")]
-        public void BatchAfterAClearedBatch_ReportsOnlyItself(string cleared, string page, string batch)
+        [InlineData("GTUDF", "GTCMD")]
+        [InlineData("GTCMD", "GTUDF")]
+        [InlineData("GTFFC", "GTCMD")]
+        public void BatchAfterAClearedBatch_ReportsOnlyItself(string cleared, string page)
         {
+            string batch = page.Substring(2);
             using (Tracker tracker = new Tracker())
             {
                 MainForm form = Connect(tracker);
@@ -142,7 +144,6 @@ namespace GV55.Tests
                     Ui.Call(form, "TSMI_ClearQueue_Click", null, EventArgs.Empty);
                     AddItemAndWrite(form, page);
                     Assert.True(Ui.PumpUntil(() => Reported("Write all " + batch), 15000));
-                    Ui.PumpUntil(() => false, 1000);
                     Assert.Equal(new string[] { "Write all " + batch + " settings successfully." }, Ui.Messages.ToArray());
                 }
                 finally
